@@ -1,0 +1,101 @@
+using System;
+using OBDATEC.Core.Attributes;
+using OBDATEC.Core.Extensions;
+
+namespace OBDATEC.Core.Enums
+{
+    /// <summary>
+    /// Decides brand group membership by numeric range; the bounds are exclusive.
+    /// </summary>
+    public static class FabrikatEnumExtensions
+    {
+        #region IstFabrikat
+
+        /// <summary>
+        /// Vehicle brands are the values 1 to 527, so 0 and 528 do not count.
+        /// </summary>
+        public static bool IstFahrzeugFabrikat(this FabrikatEnum fabrikat)
+        {
+            return (int)fabrikat > 0 &&
+                   (int)fabrikat < 528;
+        }
+
+        public static bool IstMotorradFabrikat(this FabrikatEnum fabrikat)
+        {
+            return (int)fabrikat > 7000 &&
+                   (int)fabrikat < 7014;
+        }
+
+        public static bool IstTeileLieferantFabrikat(this FabrikatEnum fabrikat)
+        {
+            return (int)fabrikat > 10000 &&
+                   (int)fabrikat < 10007;
+        }
+
+        public static bool IstSonstigesInternesFabrikat(this FabrikatEnum fabrikat)
+        {
+            return (int)fabrikat > 20000 &&
+                   (int)fabrikat < 20107;
+        }
+
+        #endregion // IstFabrikat
+
+        #region JalberexSkr51KontoCode
+
+        /// <summary>
+        /// Returns the account code only for Jalberex and Dacia, and 0 for every other brand.
+        /// </summary>
+        public static int GetJalberexSkr51KontoCode(this FabrikatEnum fabrikat)
+        {
+            int skr51KontoCode = 0;
+
+            if (fabrikat == FabrikatEnum.Jalberex)
+                skr51KontoCode = 3333;
+
+            if (fabrikat == FabrikatEnum.Dacia)
+                skr51KontoCode = 8212;
+
+            return skr51KontoCode;
+        }
+
+        #endregion // JalberexSkr51KontoCode
+
+        #region CalsalorFabrikatKuerzel
+
+        /// <summary>
+        /// Returns the brand short code from CobolFabrikatKuerzelAttribute, or an empty string when
+        /// the attribute is absent.
+        /// </summary>
+        public static string GetCalsalorFabrikatKuerzel(this FabrikatEnum fabrikat)
+        {
+            var cfka = fabrikat.GetAttribute<CobolFabrikatKuerzelAttribute>();
+            if (cfka != null)
+                return cfka.Fabrikatkuerzel;
+
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the first enum value, in declaration order, whose short code matches, ignoring
+        /// case. When nothing matches, the result is Sonstige. Values without the attribute have an
+        /// empty code, so the result for an empty input depends on how StringEquals compares.
+        /// </summary>
+        public static FabrikatEnum FromCalsalorFabrikatKuerzel(this string fabrikatkuerzel)
+        {
+            FabrikatEnum fabrikat = FabrikatEnum.Sonstige;
+
+            foreach (FabrikatEnum val in Enum.GetValues(typeof(FabrikatEnum)))
+            {
+                if (GetCalsalorFabrikatKuerzel(val).StringEquals(fabrikatkuerzel, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    fabrikat = val;
+                    break;
+                }
+            }
+
+            return fabrikat;
+        }
+
+        #endregion // CalsalorFabrikatKuerzel
+    } // FabrikatEnumExtensions
+} // OBDATEC.Core.Enums

@@ -1,0 +1,530 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using OBDATEC.Core.Attributes;
+using OBDATEC.Core.Extensions;
+using OBDATEC.Core.Plugins.Common.Service;
+
+namespace OBDATEC.Core.Enums
+{
+	/// <summary>
+	/// Maps request enum values to their interface, maker, ini section, default ports, waiting
+	/// texts and request file names.
+	/// </summary>
+	public static class RequestEnumExtensions
+	{
+		/// <summary>
+		/// Gibt die an dem Enum-Element am Enum hinterlegte Schnittstelle zurück.
+		/// </summary>
+		/// <param name="request">Enum-Feld für das die Schnittstelle ermittelt werden soll.</param>
+		/// <returns>Die ermittelte Schnittstelle.</returns>
+		public static RequestEnum GetSchnittstelle(this RequestEnum request)
+		{
+			// Stays Unbekannt when the value falls in none of the ranges below.
+			var schnittstelle = RequestEnum.Unbekannt;
+
+			// Every branch tests an inclusive range of underlying enum values, so it relies on the
+			// declaration order of RequestEnum. A member added outside its block, or a block
+			// reordered, maps to the wrong interface or to Unbekannt. The first matching range
+			// wins if two ranges overlap.
+			if (request >= RequestEnum.DispatcherAnforderung && request <= RequestEnum.DispatcherKeineSchnittstelle)
+			{
+				schnittstelle = RequestEnum.Dispatcher;
+			}
+			else if (request >= RequestEnum.CallServiceAnforderung && request <= RequestEnum.CallServiceKatalogStatus)
+			{
+				schnittstelle = RequestEnum.CallService;
+			}
+			else if (request >= RequestEnum.Wb3000Anforderung && request <= RequestEnum.Wb3000LastAlert)
+			{
+				schnittstelle = RequestEnum.Wb3000;
+			}
+			else if (request >= RequestEnum.JalberexBvmAnforderung && request <= RequestEnum.JalberexBvmAusloesen)
+			{
+				schnittstelle = RequestEnum.JalberexBvm;
+			}
+			else if (request >= RequestEnum.JalberexRepAnforderung && request <= RequestEnum.JalberexRepFehler)
+			{
+				schnittstelle = RequestEnum.JalberexRep;
+			}
+			else if (request >= RequestEnum.JalberexDisAnforderung && request <= RequestEnum.JalberexDisCsiSuchen)
+			{
+				schnittstelle = RequestEnum.JalberexDis;
+			}
+			else if (request >= RequestEnum.JalberexTeileAnforderung && request <= RequestEnum.JalberexTeileTemp2Exportieren)
+			{
+				schnittstelle = RequestEnum.JalberexParts;
+			}
+			else if (request >= RequestEnum.JalberexMpoAnforderung && request <= RequestEnum.JalberexMpoAufAuftrag)
+			{
+				schnittstelle = RequestEnum.JalberexMpo;
+			}
+			else if (request >= RequestEnum.JalberexHapAnforderung && request <= RequestEnum.JalberexHapRetourenSumme)
+			{
+				schnittstelle = RequestEnum.JalberexHap;
+			}
+			else if (request >= RequestEnum.JalberexDialogysAnforderung && request <= RequestEnum.JalberexDialogysDisableFetchJobUsageForJobSpeed)
+			{
+				schnittstelle = RequestEnum.JalberexDialogys;
+			}
+			else if (request >= RequestEnum.JalberexRimAnforderung && request <= RequestEnum.JalberexRimAttributSichern)
+			{
+				schnittstelle = RequestEnum.JalberexRim;
+			}
+			else if (request >= RequestEnum.JalberexTransferAnforderung && request <= RequestEnum.JalberexTransferSendeDaten)
+			{
+				schnittstelle = RequestEnum.JalberexTransfer;
+			}
+			else if (request >= RequestEnum.JalberexOtsAnforderung && request <= RequestEnum.JalberexOtsGetRueckmeldungen)
+			{
+				schnittstelle = RequestEnum.JalberexOts;
+			}
+			else if (request >= RequestEnum.JalberexTransferMonitorAnforderung && request <= RequestEnum.JalberexTransferMonitorSet)
+			{
+				schnittstelle = RequestEnum.JalberexTransferMonitor;
+			}
+			else if (request >= RequestEnum.JalberexDftAnforderung && request <= RequestEnum.JalberexDftGetSpezialTdid)
+			{
+				schnittstelle = RequestEnum.JalberexDft;
+			}
+			else if (request >= RequestEnum.JalberexVmfAnforderung && request <= RequestEnum.JalberexVmfGetDWFVersion)
+			{
+				schnittstelle = RequestEnum.JalberexVmf;
+			}
+			else if (request >= RequestEnum.JalberexAocAnforderung && request <= RequestEnum.JalberexAocQuery)
+			{
+				schnittstelle = RequestEnum.JalberexAoc;
+			}
+			else if (request >= RequestEnum.JalberexDhsGetWartungsinfos && request <= RequestEnum.JalberexDhsHttpRequest)
+			{
+				schnittstelle = RequestEnum.JalberexDhs;
+			}
+			else if (request >= RequestEnum.ValdariaKatalogRequest && request <= RequestEnum.ValdariaKatalogStatus)
+			{
+				schnittstelle = RequestEnum.PSAValdaria;
+			}
+			else if (request >= RequestEnum.DdcAnforderung && request <= RequestEnum.DdcKeineSchnittstelle)
+			{
+				schnittstelle = RequestEnum.PSADdc;
+			}
+			else if (request >= RequestEnum.SpeederAnforderung && request <= RequestEnum.SpeederErrorLog)
+			{
+				schnittstelle = RequestEnum.PSASpeeder;
+			}
+			else if (request >= RequestEnum.NissanPrismAnforderung && request <= RequestEnum.NissanPrismZeitFehler)
+			{
+				schnittstelle = RequestEnum.NissanPrism;
+			}
+			else if (request >= RequestEnum.NissanSmitAnforderung && request <= RequestEnum.NissanSmitDatenholen)
+			{
+				schnittstelle = RequestEnum.NissanSmit;
+			}
+			else if (request >= RequestEnum.EfaAnforderung && request <= RequestEnum.EfaWebIcado)
+			{
+				schnittstelle = RequestEnum.Efa;
+			}
+			else if (request >= RequestEnum.ToyotaBridgeSTAnforderung && request <= RequestEnum.ToyotaBridgeSTVIN)
+			{
+				schnittstelle = RequestEnum.ToyotaBridge;
+			}
+			else if (request >= RequestEnum.FordDataHubAnforderung && request <= RequestEnum.FordDataHubFehler)
+			{
+				schnittstelle = RequestEnum.FordDataHub;
+			}
+			else if (request >= RequestEnum.ParexAnforderung && request <= RequestEnum.ParexFehler)
+			{
+				schnittstelle = RequestEnum.Parex;
+			}
+			else if (request >= RequestEnum.NextTeilekatalogSenden && request <= RequestEnum.NextTeilekatalogStatus)
+			{
+				schnittstelle = RequestEnum.NextTeilekatalog;
+			}
+			else if (request >= RequestEnum.DataAccessAnforderung && request <= RequestEnum.DataAccessFehler)
+			{
+				schnittstelle = RequestEnum.DataAccess;
+			}
+			else if (request >= RequestEnum.MicrocatAnforderung && request <= RequestEnum.MicrocatAntwortIn3Sekunden)
+			{
+				schnittstelle = RequestEnum.Microcat;
+			}
+			else if (request >= RequestEnum.PpfsAnforderung && request <= RequestEnum.PpfsKeineSchnittstelle)
+			{
+				schnittstelle = RequestEnum.Ppfs;
+			}
+			else if (request >= RequestEnum.DatAnforderung && request <= RequestEnum.DatKeineSchnittstelle)
+			{
+				schnittstelle = RequestEnum.Dat;
+			}
+			else if (request >= RequestEnum.SchnittstellenKonfigurationAnforderung && request <= RequestEnum.SchnittstellenKonfigurationLaufendeAnforderungen)
+			{
+				schnittstelle = RequestEnum.SchnittstellenKonfiguration;
+			}
+			else if (request >= RequestEnum.HerstellerimportAnforderung && request <= RequestEnum.HerstellerimportKundenvorlagenUebernehmen)
+			{
+				schnittstelle = RequestEnum.Herstellerimport;
+			}
+			else if (request >= RequestEnum.SchedulerAnforderung && request <= RequestEnum.SchedulerBridgeAvailable)
+			{
+				schnittstelle = RequestEnum.Scheduler;
+			}
+			else if (request >= RequestEnum.ZeiterfassungAnforderung && request <= RequestEnum.ZeiterfassungVersion)
+			{
+				schnittstelle = RequestEnum.Zeiterfassung;
+			}
+			else if (request >= RequestEnum.TerminplanerAnforderung && request <= RequestEnum.TerminplanerVersion)
+			{
+				schnittstelle = RequestEnum.Terminplaner;
+			}
+			else if (request >= RequestEnum.ReifenlagerAnforderung && request <= RequestEnum.ReifenlagerVersion)
+			{
+				schnittstelle = RequestEnum.Reifenlager;
+			}
+			else if (request.HasAttribute<HerstellerRequestAttribute>() || request.HasAttribute<NonUIPropertyAttribute>())
+			{
+				// Hier nichts tun beispielsweise für MPO-ENUMs u.a.
+			}
+
+			return schnittstelle;
+		}
+
+		/// <summary>
+		/// Ermittelt anhand der Beschreibung einen Request.
+		/// </summary>
+		/// <param name="requestDescription">Beschreibung des Requests</param>
+		/// <returns>Schnittstelle zum Request</returns>
+		public static RequestEnum GetSchnittstelle(this string requestDescription)
+		{
+			RequestEnum request = RequestEnum.Unbekannt;
+
+			// Compares every enum value's description against the text, ignoring case. The first
+			// match wins, so duplicate descriptions resolve to the earlier declared value. With no
+			// match the result is Unbekannt.
+			foreach (RequestEnum r in Enum.GetValues(typeof(RequestEnum)).Cast<RequestEnum>())
+			{
+				if (requestDescription.StringEquals(r.GetDescription(), StringComparison.CurrentCultureIgnoreCase))
+				{
+					request = r;
+					break;
+				}
+			}
+			return request.GetSchnittstelle();
+		}
+
+		/// <summary>
+		/// Gibt zu einem Request den dazugehörenden Hersteller zurück.
+		/// </summary>
+		/// <param name="request"></param>
+		/// <returns></returns>
+		public static RequestEnum GetHersteller(this RequestEnum request)
+		{
+			// Also inclusive enum ranges, so this depends on declaration order in the same way.
+			// The Jalberex range ends at JalberexDhsHttpRequest, the last Jalberex request, and must
+			// grow if members are added after it.
+			if (request >= RequestEnum.WbAnforderung && request <= RequestEnum.WbKatalogStatus)
+				return RequestEnum.Wb;
+			if (request >= RequestEnum.JalberexAnforderung && request <= RequestEnum.JalberexDhsHttpRequest)
+				return RequestEnum.Jalberex;
+
+			// Both outcomes are Unbekannt, so the attribute test does not change the result.
+			return request.HasAttribute<NonUIPropertyAttribute>() == false ?
+				RequestEnum.Unbekannt : RequestEnum.Unbekannt;
+		}
+
+		/// <summary>
+		/// Gibt die Anforderung zu einem Request zurück. Das sind im Normalfall alle Enum-Werte,
+		/// die eine Beschreibung haben.
+		/// </summary>
+		/// <param name="request"></param>
+		/// <returns></returns>
+		public static string GetAnforderung(this RequestEnum request)
+		{
+			var anforderung = request.GetDescription();
+			// When no description is set, the description equals the member name. In that case an
+			// empty string is returned, so only values with a real description count as a request.
+			if (anforderung.StringEquals(request.ToString()))
+			{
+				anforderung = string.Empty;
+			}
+			return anforderung;
+		}
+
+		/// <summary>
+		/// Gibt zu einem Request den dazugehörenden Schnittstellenabschnitt aus der sp_schnittstellen.ini zurück.
+		/// </summary>
+		/// <param name="request"></param>
+		/// <returns></returns>
+		public static SServiceIniSectionEnum ToSServiceSection(this RequestEnum request)
+		{
+			var section = SServiceIniSectionEnum.Unbekannt;
+			// The section comes from the interface's enum field, not from the request's own field.
+			var schnittstelle = request.GetSchnittstelle();
+			if (schnittstelle.HasAttribute<SchnittstelleRequestAttribute>())
+			{
+				// Reads the attribute through reflection on the field named after the interface
+				// value.
+				var fieldInfo = typeof(RequestEnum).GetField(schnittstelle.ToString());
+				if (fieldInfo != null)
+				{
+					SchnittstelleRequestAttribute att = fieldInfo.GetCustomAttributes(typeof(SchnittstelleRequestAttribute), false).Cast<SchnittstelleRequestAttribute>().FirstOrDefault();
+					// An interface whose attribute sets no section stays Unbekannt.
+					if (att != null && att.SServiceIniSection.HasValue)
+					{
+						section = att.SServiceIniSection.Value;
+					}
+				}
+			}
+			return section;
+		}
+
+		/// <summary>
+		/// Gibt die Standard-Empfangsportnummer zu der Schnittstelle.
+		/// </summary>
+		/// <param name="schnittstelle"></param>
+		/// <returns></returns>
+		public static int GetDefaultEmpfangenPort(this RequestEnum schnittstelle)
+		{
+			var emfpangPort = 0;
+
+			#region Ports-Jalberex
+
+			// Interfaces not listed here return 0, and the caller must treat 0 as "no default
+			// port". The Mpo, DataAccess, Herstellerimport, Dispatcher and Microcat ports lie
+			// outside the 5000 range.
+			switch (schnittstelle)
+			{
+				case RequestEnum.JalberexDialogys:
+					emfpangPort = 5001;
+					break;
+
+				case RequestEnum.JalberexBvm:
+					emfpangPort = 5002;
+					break;
+
+				case RequestEnum.JalberexHap:
+					emfpangPort = 5008;
+					break;
+
+				case RequestEnum.JalberexRep:
+					emfpangPort = 5003;
+					break;
+
+				case RequestEnum.JalberexMpo:
+					emfpangPort = 19090;
+					break;
+
+				case RequestEnum.JalberexRim:
+					emfpangPort = 5005;
+					break;
+
+				case RequestEnum.JalberexParts:
+					emfpangPort = 5006;
+					break;
+
+				case RequestEnum.JalberexTransfer:
+					emfpangPort = 5007;
+					break;
+
+				case RequestEnum.JalberexOts:
+					emfpangPort = 5009;
+					break;
+
+				case RequestEnum.JalberexTransferMonitor:
+					emfpangPort = 5010;
+					break;
+
+				case RequestEnum.JalberexDft:
+					emfpangPort = 5011;
+					break;
+
+				case RequestEnum.JalberexVmf:
+					emfpangPort = 5012;
+					break;
+
+				case RequestEnum.JalberexAoc:
+					emfpangPort = 5013;
+					break;
+
+				case RequestEnum.JalberexDhs:
+					emfpangPort = 5014;
+					break;
+
+				case RequestEnum.PSAValdaria:
+					emfpangPort = 5101;
+					break;
+
+				case RequestEnum.PSADdc:
+					emfpangPort = 5102;
+					break;
+
+				case RequestEnum.PSASpeeder:
+					emfpangPort = 5103;
+					break;
+
+				case RequestEnum.NissanPrism:
+					emfpangPort = 5051;
+					break;
+
+				case RequestEnum.NissanSmit:
+					emfpangPort = 5052;
+					break;
+
+				case RequestEnum.Efa:
+					emfpangPort = 5151;
+					break;
+
+				case RequestEnum.Parex:
+					emfpangPort = 5152;
+					break;
+
+				case RequestEnum.NextTeilekatalog:
+					emfpangPort = 5153;
+					break;
+
+				case RequestEnum.ToyotaBridge:
+					emfpangPort = 5071;
+					break;
+
+				case RequestEnum.FordDataHub:
+					emfpangPort = 5081;
+					break;
+
+				case RequestEnum.DataAccess:
+					emfpangPort = 10001;
+					break;
+
+				case RequestEnum.Microcat:
+					emfpangPort = 1998;
+					break;
+
+				case RequestEnum.Herstellerimport:
+					emfpangPort = 10002;
+					break;
+
+				case RequestEnum.Dispatcher:
+					emfpangPort = 10000;
+					break;
+			}
+
+			#endregion
+
+			return emfpangPort;
+		}
+
+		/// <summary>
+		/// Gibt die Standard-Sendeportnummer zu der Schnittstelle.
+		/// </summary>
+		/// <param name="schnittstelle"></param>
+		/// <returns></returns>
+		public static int GetDefaultSendenPort(this RequestEnum schnittstelle)
+		{
+			#region Ports-Jalberex
+
+			// Only JalberexBvm and JalberexRep have a send port (8209, shared); every other
+			// interface ends at the return of 0. The listed cases have no effect beyond naming the
+			// interfaces.
+			switch (schnittstelle)
+			{
+				case RequestEnum.JalberexBvm:
+				case RequestEnum.JalberexRep:
+					{
+						return 8209;
+					}
+				case RequestEnum.Dispatcher: break;
+				case RequestEnum.CallService: break;
+				case RequestEnum.Wb3000: break;
+				case RequestEnum.JalberexDis: break;
+				case RequestEnum.JalberexDialogys: break;
+				case RequestEnum.JalberexRim: break;
+				case RequestEnum.JalberexTransfer: break;
+				case RequestEnum.JalberexHap: break;
+				case RequestEnum.JalberexParts: break;
+				case RequestEnum.JalberexMpo: break;
+				case RequestEnum.JalberexOts: break;
+				case RequestEnum.JalberexTransferMonitor: break;
+				case RequestEnum.JalberexDft: break;
+				case RequestEnum.JalberexVmf: break;
+				case RequestEnum.JalberexAoc: break;
+				case RequestEnum.JalberexDhs: break;
+				case RequestEnum.PSAValdaria: break;
+				case RequestEnum.PSADdc: break;
+				case RequestEnum.PSASpeeder: break;
+				case RequestEnum.ToyotaBridge: break;
+				case RequestEnum.NissanPrism: break;
+				case RequestEnum.NissanSmit: break;
+				case RequestEnum.FordDataHub: break;
+				case RequestEnum.Efa: break;
+				case RequestEnum.Parex: break;
+				case RequestEnum.Microcat: break;
+				case RequestEnum.Ppfs: break;
+				case RequestEnum.Scheduler: break;
+				case RequestEnum.NextTeilekatalog: break;
+				case RequestEnum.Herstellerimport: break;
+				default: break;
+			}
+
+			#endregion
+
+			return 0;
+		}
+
+		/// <summary>
+		/// Gibt eine Beschreibung für Wartezeiten abhängig von der Schnittstelle zurück
+		/// </summary>
+		/// <param name="requestId"></param>
+		/// <returns></returns>
+		public static string GetWartenDescription(this RequestEnum requestId)
+		{
+			string wartenDescription = "Ein Hintergrundprozess wird ausgeführt...";
+
+			// Keys are individual requests, not interfaces; any request not listed gets the
+			// generic background text.
+			switch (requestId)
+			{
+				case RequestEnum.JalberexBvmRequest:               wartenDescription = "Fahrzeug-Technikdaten werden abgerufen ...";     break;
+				case RequestEnum.JalberexRepRequest:               wartenDescription = "Die Jalberex-REP-Abfrage wird ausgeführt ...";    break;
+				case RequestEnum.DruckDokument:                   wartenDescription = "Das Dokument wird gedruckt ...";                 break;
+				case RequestEnum.DruckSerie:                      wartenDescription = "Das Dokument wird gedruckt ...";                 break;
+				case RequestEnum.Wb3000ExportCustomer:            wartenDescription = "Kunden werden gelesen ...";                      break;
+				case RequestEnum.Wb3000GetOrder:                  wartenDescription = "Aufträge werden gelesen ...";                    break;
+				case RequestEnum.Wb3000ExportOrder:               wartenDescription = "Aufträge werden gelesen ...";                    break;
+				case RequestEnum.Wb3000AuftragSuche:              wartenDescription = "Suche läuft ...";                                break;
+				case RequestEnum.AuftragSuche:                    wartenDescription = "Suche läuft ...";                                break;
+				case RequestEnum.Wb3000UpdateOrder:               wartenDescription = "Auftrag wird aktualisiert ...";                  break;
+				case RequestEnum.NextTeilekatalogSenden:          wartenDescription = "Warte auf Übertragung des Auftrags an Teilekatalog ...";     break;
+				case RequestEnum.NextTeilekatalogEmpfangen:       wartenDescription = "Warte auf Übertragung des Auftrags aus Teilekatalog ...";     break;
+				case RequestEnum.JalberexOtsGetOts:                wartenDescription = "OTS-Informationen abrufen ..."; break;
+				case RequestEnum.JalberexOtsGetPositionen:         wartenDescription = "OTS-Informationen abrufen ..."; break;
+			}
+					   
+			return wartenDescription;
+		}
+
+		/// <summary>
+		/// Gibt den Dateianhangsnamen zur angegebenen Requestart zurück
+		/// </summary>
+		/// <param name="requestId"></param>
+		/// <returns></returns>
+		public static string GetRequestFileName(this RequestEnum requestId)
+		{
+			StringBuilder dateiname = new StringBuilder();
+
+			// Example: host "PC1" at 2024-01-02 03:04:05.678 in process 42 gives
+			// "PC1_20240102_030405.678_42_<description>.000.xml". Combining the millisecond time
+			// stamp with the process id keeps names from parallel processes apart.
+			dateiname.AppendFormat("{0}_", LoginProvider.GetMachineName());
+			dateiname.AppendFormat("{0:yyyyMMdd_HHmmss.fff}_{1}", DateTimeProvider.Now(), Process.GetCurrentProcess().Id);
+
+			// Unbekannt leaves out the description part, so the name ends "..._42.000.xml".
+			if (requestId != RequestEnum.Unbekannt)
+			{
+				dateiname.AppendFormat("_{0}", requestId.GetDescription());
+			}
+
+			dateiname.Append(".000.xml");
+
+			return dateiname.ToString();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using OBDATEC.Core.Attributes;
+
+namespace OBDATEC.Core.Interfaces
+{
+    public interface IAktualisieren
+    {
+        /// <summary>
+        /// Reloads the displayed data.
+        /// </summary>
+        void Aktualisieren();
+    }
+}

@@ -1,0 +1,8 @@
+namespace OBDATEC.Core.Interfaces {
+    /// <summary>
+    /// Stops the server and its listener.
+    /// </summary>
+    public interface IHttpServer {
+        void Close();
+    }
+}

@@ -1,0 +1,10 @@
+namespace OBDATEC.Core.Interfaces
+{
+    /// <summary>
+    /// Key held as a string.
+    /// </summary>
+    public interface IPrimaryKey
+    {
+        string PrimaryKey { get; set; }
+    }
+}

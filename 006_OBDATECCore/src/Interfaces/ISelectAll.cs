@@ -1,0 +1,10 @@
+namespace OBDATEC.Core.Interfaces
+{
+    /// <summary>
+    /// Select all content.
+    /// </summary>
+    public interface ISelectAll
+    {
+        void SelectAll();
+    }
+}
