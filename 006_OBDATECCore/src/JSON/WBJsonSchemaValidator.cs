@@ -85,12 +85,11 @@ namespace OBDATEC.Core.JSON
 					using (StreamReader sr = File.OpenText(schemaPath))
 					using (JsonTextReader reader = new JsonTextReader(sr))
 					{
-						// The base URI is built from the path segments without the first and the
-						// file name, i.e. the schema's directory, so relative $ref entries resolve
-						// next to the schema file.
+						// The base URI is the schema's directory, so relative $ref entries resolve
+						// next to the schema file (also for paths without a drive letter).
 						Uri p = new Uri(schemaPath);
 						var resolver = new JSchemaUrlResolver();
-						var baseUri = new Uri(Uri.UnescapeDataString(string.Join("", p.Segments.Skip(1).Take(p.Segments.Length - 2))));
+						var baseUri = new Uri(p, ".");
 						var settings = new JSchemaReaderSettings
 						{
 							Resolver = resolver,

@@ -145,9 +145,9 @@ namespace OBDATEC.Core.Objekte
                     // Emitted as the literal true or false, because it is pasted as a C# boolean
                     // argument.
                     string vorzeichen = (isamPropertyInfo?.QuelleDatentyp.Signed == true).ToString().ToLower();
-                    CobolCompressionEnum packed = isamPropertyInfo != null ? isamPropertyInfo.QuelleDatentyp.Compressed : CobolCompressionEnum.Unpacked;
+                    CobolCompressionEnum packed = isamPropertyInfo != null ? isamPropertyInfo.QuelleDatentyp.Compressed : CobolCompressionEnum.Uncompressed;
                     // For mapping entries that are not Isam, both digit counts fall back to 1, and
-                    // packing falls back to Unpacked.
+                    // packing falls back to Uncompressed.
                     int vorkommastellen = isamPropertyInfo?.QuelleDatentyp.Vorkommastellen ?? 1;
                     int nachkommastellen = isamPropertyInfo?.QuelleDatentyp.Nachkommastellen ?? 1;
                     bool suchindexfeld = isamPropertyInfo != null && isamPropertyInfo.QuelleDatentyp.Suchindexfeld;
