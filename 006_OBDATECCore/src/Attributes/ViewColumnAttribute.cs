@@ -2,7 +2,7 @@
 using System;
 using System.Linq;
 using OBDATEC.Core.Enums;
-using OBDATEC.Core.Interfaces.Delegates;
+using static OBDATEC.Core.Interfaces.Delegates;
 
 #endregion
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using OBDATEC.Core.Extensions;
-using OBDATEC.Core.Interfaces.Delegates;
+using static OBDATEC.Core.Interfaces.Delegates;
 
 namespace OBDATEC.Core.Enums
 {

@@ -24,7 +24,7 @@ namespace OBDATEC.Core.Enums
         /// <returns>Der Zugriff als Nur-Lesen ist zulässig.</returns>
         public static bool DarfLesen(this DialogRechtEnum recht)
         {
-            return recht >= DialogRechtEnum.LesenErlaubt;
+            return recht >= DialogRechtEnum.Lesen;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace OBDATEC.Core.Enums
         /// <returns>Das Schreiben ist erlaubt.</returns>
         public static bool DarfSchreiben(this DialogRechtEnum recht)
         {
-            return recht >= DialogRechtEnum.SchreibenErlaubt;
+            return recht >= DialogRechtEnum.Schreiben;
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace OBDATEC.Core.Enums
         /// <returns>Löschen ist erlaubt.</returns>
         public static bool DarfLoeschen(this DialogRechtEnum recht)
         {
-            return recht >= DialogRechtEnum.LoeschenErlaubt;
+            return recht >= DialogRechtEnum.Loeschen;
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace OBDATEC.Core.Enums
         /// <returns>Verwaltung ist erlaubt.</returns>
         public static bool DarfVerwalten(this DialogRechtEnum recht)
         {
-            return recht >= DialogRechtEnum.VerwaltenErlaubt;
+            return recht >= DialogRechtEnum.Verwalten;
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace OBDATEC.Core.Enums
         public static bool Darf(this DialogRechtEnum recht, DialogRechtEnum angefragtesRecht)
         {
             // Access is granted when the held right is equal to or higher than the requested one,
-            // e.g. VerwaltenErlaubt also allows LesenErlaubt.
+            // e.g. Verwalten also allows Lesen.
             return recht >= angefragtesRecht;
         }
     }

@@ -65,6 +65,14 @@ namespace OBDATEC.Core.Enums
 		[System.ComponentModel.Description("RTC-ET")]
 		RtcEt = 20,
 		[System.ComponentModel.Description("WBPROTOKOLL")]
-		WbProtokoll = 21
+		WbProtokoll = 21,
+		/// <summary>
+		/// Named as the logging (005) asks for them: the folder for log files and the server path
+		/// of the key files, beside which the log.config lies.
+		/// </summary>
+		[System.ComponentModel.Description("PROTOKOLLE")]
+		PROTOKOLLE = 22,
+		[System.ComponentModel.Description("SCHLUESSEL")]
+		SCHLUESSEL = 23
 	}
 }

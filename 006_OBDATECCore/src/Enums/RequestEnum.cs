@@ -2,7 +2,6 @@ using System.ComponentModel;
 
 using OBDATEC.Core.Attributes;
 using OBDATEC.Core.Extensions;
-using OBDATEC.Core.Localizations;
 
 // ReSharper disable InconsistentNaming
 

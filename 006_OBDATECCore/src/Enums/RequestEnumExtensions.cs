@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Text;
 using OBDATEC.Core.Attributes;
 using OBDATEC.Core.Extensions;
-using OBDATEC.Core.Plugins.Common.Service;
 
 namespace OBDATEC.Core.Enums
 {
@@ -25,159 +24,159 @@ namespace OBDATEC.Core.Enums
 			// Stays Unbekannt when the value falls in none of the ranges below.
 			var schnittstelle = RequestEnum.Unbekannt;
 
-			// Every branch tests an inclusive range of underlying enum values, so it relies on the
-			// declaration order of RequestEnum. A member added outside its block, or a block
-			// reordered, maps to the wrong interface or to Unbekannt. The first matching range
+			// Every branch tests an inclusive range of underlying enum values, from the interface's
+			// base value to its Ende member, so it relies on the declaration order of RequestEnum. A
+			// member added outside its block maps to the wrong interface or to Unbekannt. The first matching range
 			// wins if two ranges overlap.
-			if (request >= RequestEnum.DispatcherAnforderung && request <= RequestEnum.DispatcherKeineSchnittstelle)
+			if (request >= RequestEnum.Dispatcher && request <= RequestEnum.DispatcherEnde)
 			{
 				schnittstelle = RequestEnum.Dispatcher;
 			}
-			else if (request >= RequestEnum.CallServiceAnforderung && request <= RequestEnum.CallServiceKatalogStatus)
+			else if (request >= RequestEnum.CallService && request <= RequestEnum.CallServiceEnde)
 			{
 				schnittstelle = RequestEnum.CallService;
 			}
-			else if (request >= RequestEnum.Wb3000Anforderung && request <= RequestEnum.Wb3000LastAlert)
+			else if (request >= RequestEnum.Wb3000 && request <= RequestEnum.Wb3000Ende)
 			{
 				schnittstelle = RequestEnum.Wb3000;
 			}
-			else if (request >= RequestEnum.JalberexBvmAnforderung && request <= RequestEnum.JalberexBvmAusloesen)
+			else if (request >= RequestEnum.JalberexBvm && request <= RequestEnum.JalberexBvmEnde)
 			{
 				schnittstelle = RequestEnum.JalberexBvm;
 			}
-			else if (request >= RequestEnum.JalberexRepAnforderung && request <= RequestEnum.JalberexRepFehler)
+			else if (request >= RequestEnum.JalberexRep && request <= RequestEnum.JalberexRepEnde)
 			{
 				schnittstelle = RequestEnum.JalberexRep;
 			}
-			else if (request >= RequestEnum.JalberexDisAnforderung && request <= RequestEnum.JalberexDisCsiSuchen)
+			else if (request >= RequestEnum.JalberexDis && request <= RequestEnum.JalberexDisEnde)
 			{
 				schnittstelle = RequestEnum.JalberexDis;
 			}
-			else if (request >= RequestEnum.JalberexTeileAnforderung && request <= RequestEnum.JalberexTeileTemp2Exportieren)
+			else if (request >= RequestEnum.JalberexParts && request <= RequestEnum.JalberexPartsEnde)
 			{
 				schnittstelle = RequestEnum.JalberexParts;
 			}
-			else if (request >= RequestEnum.JalberexMpoAnforderung && request <= RequestEnum.JalberexMpoAufAuftrag)
+			else if (request >= RequestEnum.JalberexMpo && request <= RequestEnum.JalberexMpoEnde)
 			{
 				schnittstelle = RequestEnum.JalberexMpo;
 			}
-			else if (request >= RequestEnum.JalberexHapAnforderung && request <= RequestEnum.JalberexHapRetourenSumme)
+			else if (request >= RequestEnum.JalberexHap && request <= RequestEnum.JalberexHapEnde)
 			{
 				schnittstelle = RequestEnum.JalberexHap;
 			}
-			else if (request >= RequestEnum.JalberexDialogysAnforderung && request <= RequestEnum.JalberexDialogysDisableFetchJobUsageForJobSpeed)
+			else if (request >= RequestEnum.JalberexDialogys && request <= RequestEnum.JalberexDialogysEnde)
 			{
 				schnittstelle = RequestEnum.JalberexDialogys;
 			}
-			else if (request >= RequestEnum.JalberexRimAnforderung && request <= RequestEnum.JalberexRimAttributSichern)
+			else if (request >= RequestEnum.JalberexRim && request <= RequestEnum.JalberexRimEnde)
 			{
 				schnittstelle = RequestEnum.JalberexRim;
 			}
-			else if (request >= RequestEnum.JalberexTransferAnforderung && request <= RequestEnum.JalberexTransferSendeDaten)
+			else if (request >= RequestEnum.JalberexTransfer && request <= RequestEnum.JalberexTransferEnde)
 			{
 				schnittstelle = RequestEnum.JalberexTransfer;
 			}
-			else if (request >= RequestEnum.JalberexOtsAnforderung && request <= RequestEnum.JalberexOtsGetRueckmeldungen)
+			else if (request >= RequestEnum.JalberexOts && request <= RequestEnum.JalberexOtsEnde)
 			{
 				schnittstelle = RequestEnum.JalberexOts;
 			}
-			else if (request >= RequestEnum.JalberexTransferMonitorAnforderung && request <= RequestEnum.JalberexTransferMonitorSet)
+			else if (request >= RequestEnum.JalberexTransferMonitor && request <= RequestEnum.JalberexTransferMonitorEnde)
 			{
 				schnittstelle = RequestEnum.JalberexTransferMonitor;
 			}
-			else if (request >= RequestEnum.JalberexDftAnforderung && request <= RequestEnum.JalberexDftGetSpezialTdid)
+			else if (request >= RequestEnum.JalberexDft && request <= RequestEnum.JalberexDftEnde)
 			{
 				schnittstelle = RequestEnum.JalberexDft;
 			}
-			else if (request >= RequestEnum.JalberexVmfAnforderung && request <= RequestEnum.JalberexVmfGetDWFVersion)
+			else if (request >= RequestEnum.JalberexVmf && request <= RequestEnum.JalberexVmfEnde)
 			{
 				schnittstelle = RequestEnum.JalberexVmf;
 			}
-			else if (request >= RequestEnum.JalberexAocAnforderung && request <= RequestEnum.JalberexAocQuery)
+			else if (request >= RequestEnum.JalberexAoc && request <= RequestEnum.JalberexAocEnde)
 			{
 				schnittstelle = RequestEnum.JalberexAoc;
 			}
-			else if (request >= RequestEnum.JalberexDhsGetWartungsinfos && request <= RequestEnum.JalberexDhsHttpRequest)
+			else if (request >= RequestEnum.JalberexDhs && request <= RequestEnum.JalberexDhsEnde)
 			{
 				schnittstelle = RequestEnum.JalberexDhs;
 			}
-			else if (request >= RequestEnum.ValdariaKatalogRequest && request <= RequestEnum.ValdariaKatalogStatus)
+			else if (request >= RequestEnum.PSAValdaria && request <= RequestEnum.PSAValdariaEnde)
 			{
 				schnittstelle = RequestEnum.PSAValdaria;
 			}
-			else if (request >= RequestEnum.DdcAnforderung && request <= RequestEnum.DdcKeineSchnittstelle)
+			else if (request >= RequestEnum.PSADdc && request <= RequestEnum.PSADdcEnde)
 			{
 				schnittstelle = RequestEnum.PSADdc;
 			}
-			else if (request >= RequestEnum.SpeederAnforderung && request <= RequestEnum.SpeederErrorLog)
+			else if (request >= RequestEnum.PSASpeeder && request <= RequestEnum.PSASpeederEnde)
 			{
 				schnittstelle = RequestEnum.PSASpeeder;
 			}
-			else if (request >= RequestEnum.NissanPrismAnforderung && request <= RequestEnum.NissanPrismZeitFehler)
+			else if (request >= RequestEnum.NissanPrism && request <= RequestEnum.NissanPrismEnde)
 			{
 				schnittstelle = RequestEnum.NissanPrism;
 			}
-			else if (request >= RequestEnum.NissanSmitAnforderung && request <= RequestEnum.NissanSmitDatenholen)
+			else if (request >= RequestEnum.NissanSmit && request <= RequestEnum.NissanSmitEnde)
 			{
 				schnittstelle = RequestEnum.NissanSmit;
 			}
-			else if (request >= RequestEnum.EfaAnforderung && request <= RequestEnum.EfaWebIcado)
+			else if (request >= RequestEnum.Efa && request <= RequestEnum.EfaEnde)
 			{
 				schnittstelle = RequestEnum.Efa;
 			}
-			else if (request >= RequestEnum.ToyotaBridgeSTAnforderung && request <= RequestEnum.ToyotaBridgeSTVIN)
+			else if (request >= RequestEnum.ToyotaBridge && request <= RequestEnum.ToyotaBridgeEnde)
 			{
 				schnittstelle = RequestEnum.ToyotaBridge;
 			}
-			else if (request >= RequestEnum.FordDataHubAnforderung && request <= RequestEnum.FordDataHubFehler)
+			else if (request >= RequestEnum.FordDataHub && request <= RequestEnum.FordDataHubEnde)
 			{
 				schnittstelle = RequestEnum.FordDataHub;
 			}
-			else if (request >= RequestEnum.ParexAnforderung && request <= RequestEnum.ParexFehler)
+			else if (request >= RequestEnum.Parex && request <= RequestEnum.ParexEnde)
 			{
 				schnittstelle = RequestEnum.Parex;
 			}
-			else if (request >= RequestEnum.NextTeilekatalogSenden && request <= RequestEnum.NextTeilekatalogStatus)
+			else if (request >= RequestEnum.NextTeilekatalog && request <= RequestEnum.NextTeilekatalogEnde)
 			{
 				schnittstelle = RequestEnum.NextTeilekatalog;
 			}
-			else if (request >= RequestEnum.DataAccessAnforderung && request <= RequestEnum.DataAccessFehler)
+			else if (request >= RequestEnum.DataAccess && request <= RequestEnum.DataAccessEnde)
 			{
 				schnittstelle = RequestEnum.DataAccess;
 			}
-			else if (request >= RequestEnum.MicrocatAnforderung && request <= RequestEnum.MicrocatAntwortIn3Sekunden)
+			else if (request >= RequestEnum.Microcat && request <= RequestEnum.MicrocatEnde)
 			{
 				schnittstelle = RequestEnum.Microcat;
 			}
-			else if (request >= RequestEnum.PpfsAnforderung && request <= RequestEnum.PpfsKeineSchnittstelle)
+			else if (request >= RequestEnum.Ppfs && request <= RequestEnum.PpfsEnde)
 			{
 				schnittstelle = RequestEnum.Ppfs;
 			}
-			else if (request >= RequestEnum.DatAnforderung && request <= RequestEnum.DatKeineSchnittstelle)
+			else if (request >= RequestEnum.Dat && request <= RequestEnum.DatEnde)
 			{
 				schnittstelle = RequestEnum.Dat;
 			}
-			else if (request >= RequestEnum.SchnittstellenKonfigurationAnforderung && request <= RequestEnum.SchnittstellenKonfigurationLaufendeAnforderungen)
+			else if (request >= RequestEnum.SchnittstellenKonfiguration && request <= RequestEnum.SchnittstellenKonfigurationEnde)
 			{
 				schnittstelle = RequestEnum.SchnittstellenKonfiguration;
 			}
-			else if (request >= RequestEnum.HerstellerimportAnforderung && request <= RequestEnum.HerstellerimportKundenvorlagenUebernehmen)
+			else if (request >= RequestEnum.Herstellerimport && request <= RequestEnum.HerstellerimportEnde)
 			{
 				schnittstelle = RequestEnum.Herstellerimport;
 			}
-			else if (request >= RequestEnum.SchedulerAnforderung && request <= RequestEnum.SchedulerBridgeAvailable)
+			else if (request >= RequestEnum.Scheduler && request <= RequestEnum.SchedulerEnde)
 			{
 				schnittstelle = RequestEnum.Scheduler;
 			}
-			else if (request >= RequestEnum.ZeiterfassungAnforderung && request <= RequestEnum.ZeiterfassungVersion)
+			else if (request >= RequestEnum.Zeiterfassung && request <= RequestEnum.ZeiterfassungEnde)
 			{
 				schnittstelle = RequestEnum.Zeiterfassung;
 			}
-			else if (request >= RequestEnum.TerminplanerAnforderung && request <= RequestEnum.TerminplanerVersion)
+			else if (request >= RequestEnum.Terminplaner && request <= RequestEnum.TerminplanerEnde)
 			{
 				schnittstelle = RequestEnum.Terminplaner;
 			}
-			else if (request >= RequestEnum.ReifenlagerAnforderung && request <= RequestEnum.ReifenlagerVersion)
+			else if (request >= RequestEnum.Reifenlager && request <= RequestEnum.ReifenlagerEnde)
 			{
 				schnittstelle = RequestEnum.Reifenlager;
 			}
@@ -220,11 +219,10 @@ namespace OBDATEC.Core.Enums
 		public static RequestEnum GetHersteller(this RequestEnum request)
 		{
 			// Also inclusive enum ranges, so this depends on declaration order in the same way.
-			// The Jalberex range ends at JalberexDhsHttpRequest, the last Jalberex request, and must
-			// grow if members are added after it.
-			if (request >= RequestEnum.WbAnforderung && request <= RequestEnum.WbKatalogStatus)
+			// The Jalberex range ends at JalberexEnde, so members added after it are not included.
+			if (request >= RequestEnum.Wb && request <= RequestEnum.WbEnde)
 				return RequestEnum.Wb;
-			if (request >= RequestEnum.JalberexAnforderung && request <= RequestEnum.JalberexDhsHttpRequest)
+			if (request >= RequestEnum.Jalberex && request <= RequestEnum.JalberexEnde)
 				return RequestEnum.Jalberex;
 
 			// Both outcomes are Unbekannt, so the attribute test does not change the result.

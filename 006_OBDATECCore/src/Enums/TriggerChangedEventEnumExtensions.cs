@@ -14,7 +14,7 @@ namespace OBDATEC.Core.Enums
 		{
 			// Inclusive ranges on enum order; members added between the bounds belong to the group
 			// automatically, and members added outside them do not.
-			return (trigger >= TriggerChangedEventEnum.PushButton1) && (trigger <= TriggerChangedEventEnum.PushButton3);
+			return (trigger >= TriggerChangedEventEnum.Button) && (trigger <= TriggerChangedEventEnum.ButtonEnde);
 		}
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace OBDATEC.Core.Enums
 		/// <returns></returns>
 		public static bool IsKeyTrigger(this TriggerChangedEventEnum trigger)
 		{
-			return (trigger >= TriggerChangedEventEnum.Key) && (trigger <= TriggerChangedEventEnum.RelativeKeyRight);
+			return (trigger >= TriggerChangedEventEnum.Key) && (trigger <= TriggerChangedEventEnum.KeyEnde);
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace OBDATEC.Core.Enums
 		/// <returns></returns>
 		public static bool IsEventTrigger(this TriggerChangedEventEnum trigger)
 		{
-			return (trigger >= TriggerChangedEventEnum.MouseEvent) && (trigger <= TriggerChangedEventEnum.OnFocus);
+			return (trigger >= TriggerChangedEventEnum.Event) && (trigger <= TriggerChangedEventEnum.EventEnde);
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace OBDATEC.Core.Enums
 		/// <returns></returns>
 		public static bool IsContextMenuTrigger(this TriggerChangedEventEnum trigger)
 		{
-			return (trigger >= TriggerChangedEventEnum.ShowWBContextMenuEvent) && (trigger <= TriggerChangedEventEnum.CloseWBContextMenuEvent);
+			return (trigger >= TriggerChangedEventEnum.ContextMenu) && (trigger <= TriggerChangedEventEnum.ContextMenuEnde);
 		}
 	}
 }

@@ -4,7 +4,6 @@ using OBDATEC.Core.Enums;
 using OBDATEC.Core.Helper.Datum;
 using OBDATEC.Core.Interfaces;
 using OBDATEC.Core.Kalender;
-using OBDATEC.Core.ValueObjects;
 
 namespace OBDATEC.Core.Extensions
 {

@@ -24,9 +24,9 @@ namespace OBDATEC.Core.Extensions
             {
                 SServiceIniSectionEnum section = konfiguration.SchnittstelleId.GetSchnittstelle().ToSServiceSection();
 
-                // Only interfaces that map to a service section get an entry; NULL means no
+                // Only interfaces that map to a service section get an entry; Unbekannt means no
                 // section exists.
-                if (section != SServiceIniSectionEnum.NULL)
+                if (section != SServiceIniSectionEnum.Unbekannt)
                 {
                     // An existing timestamp is deleted before it is saved again, so each call
                     // leaves exactly one current entry.

@@ -1,4 +1,3 @@
-using OBDATEC.Core.Klassen;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Resources;
 using System.Xml.Serialization;
 using OBDATEC.Core.Attributes;
-using OBDATEC.Core.Constants;
 using OBDATEC.Core.Interfaces;
-using OBDATEC.Core.Utilities;
 
 namespace OBDATEC.Core.Objekte
 {

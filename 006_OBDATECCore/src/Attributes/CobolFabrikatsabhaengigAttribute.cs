@@ -1,0 +1,11 @@
+using System;
+
+namespace OBDATEC.Core.Attributes {
+    /// <summary>
+    /// Marker on enum fields; it has no data and at most one is allowed per field.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
+    public class CobolFabrikatsabhaengigAttribute : Attribute {
+        public CobolFabrikatsabhaengigAttribute() {}
+    }
+}
