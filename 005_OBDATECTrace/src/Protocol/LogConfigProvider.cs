@@ -9,7 +9,7 @@ using OBDATEC.Core.Enums;
 using OBDATEC.Core.Extensions;
 using OBDATEC.Core.Objekte;
 using OBDATEC.Core.XML;
-using static OBDATEC.Trace.Protocol.WBProtocol;
+using static OBDATEC.Trace.WBProtocol;
 
 namespace OBDATEC.Trace.Protocol {
 

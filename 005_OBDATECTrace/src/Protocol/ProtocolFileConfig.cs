@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
 using OBDATEC.Core.Extensions;
-using static OBDATEC.Trace.Protocol.WBProtocol;
+using static OBDATEC.Trace.WBProtocol;
 
 namespace OBDATEC.Trace.Protocol {
   /// <summary>

@@ -66,8 +66,9 @@ namespace OBDATEC.Core.Enums {
 
 	/// <summary>
 	/// The levels rise in steps of 10 and are meant to be compared by order, so new levels must
-	/// keep that order. None (60) sits above every message level. Always (99) and Undefined (100)
-	/// must never be written on a protocol entry.
+	/// keep that order. None (60) sits above every message level. An entry at Always (99) is
+	/// written whatever the level filter says; Undefined (100) is no entry level. The names in
+	/// capitals and Fine, Debug, Critical, Off, All are other names of the same levels.
 	/// </summary>
 	public enum ProtocolLevel {
 		/// <summary>
@@ -75,44 +76,71 @@ namespace OBDATEC.Core.Enums {
 		/// </summary>
 		[NonUIProperty]
 		EnterLeave = 0,
+		[NonUIProperty]
+		Fine = EnterLeave,
 		/// <summary>
 		/// Loggt Debugging-Nachrichten
 		/// </summary>
 		[LocalizedDescription("ProtocolLevelVerbose", "")]
 		Verbose = 10,
+		[LocalizedDescription("ProtocolLevelVerbose", "")]
+		Debug = Verbose,
+		[LocalizedDescription("ProtocolLevelVerbose", "")]
+		DEBUG = Verbose,
 		/// <summary>
 		/// Loggt normale Nachrichten
 		/// </summary>
 		[LocalizedDescription("ProtocolLevelInfo", "")]
 		Info = 20,
+		[LocalizedDescription("ProtocolLevelInfo", "")]
+		INFO = Info,
 		/// <summary>
 		/// Loggt Warnungen
 		/// </summary>
 		[LocalizedDescription("ProtocolLevelWarning", "")]
 		Warning = 30,
+		[LocalizedDescription("ProtocolLevelWarning", "")]
+		WARN = Warning,
+		/// <summary>
+		/// Performance-Einträge, Schwelle wie Warning
+		/// </summary>
+		[NonUIProperty]
+		Performance = 35,
 		/// <summary>
 		/// Loggt Fehler
 		/// </summary>
 		[LocalizedDescription("ProtocolLevelError", "")]
 		Error = 40,
+		[LocalizedDescription("ProtocolLevelError", "")]
+		ERROR = Error,
 		/// <summary>
 		/// Loggt fatale Fehler
 		/// </summary>
 		[NonUIProperty]
 		Fatal = 50,
+		[NonUIProperty]
+		Critical = Fatal,
 		/// <summary>
 		/// Logt nichts
 		/// </summary>
 		[LocalizedDescription("ProtocolLevelNone", "")]
 		None = 60,
+		[LocalizedDescription("ProtocolLevelNone", "")]
+		Off = None,
 		/// <summary>
 		/// Darf bei Protokolleintrag nie verwendet werden
 		/// </summary>
 		[NonUIProperty]
 		Always = 99,
+		[NonUIProperty]
+		All = Always,
+		[NonUIProperty]
+		WB_ALWAYS = Always,
 		// Darf bei Protokolleintrag nie verwendet werden
 		[NonUIProperty]
-		Undefined = 100
+		Undefined = 100,
+		[NonUIProperty]
+		DEFAULT = Undefined
 	}
     
   public enum ProzesstypEnum
