@@ -15,9 +15,9 @@ namespace OBDATEC.Core
         /// The message is a delegate so text is only built if the provider decides to use it; the
         /// caller name is filled in by the compiler.
         /// </summary>
-        internal static void Log(ProtocolLevel logLevel, Func<string> message, Exception exception = null, bool includeInnerExceptions = false, [CallerMemberName] string callerMemberName = "")
+        internal static void Log(ProtocolLevel logLevel, Func<string> message, Exception exception = null, bool includeInnerExceptions = false, [CallerMemberName] string methode = "")
         {
-            CoreProtocolProvider.Provider.Log(logLevel, message, exception, includeInnerExceptions, callerMemberName);
+            CoreProtocolProvider.Provider.Log(logLevel, message, exception, includeInnerExceptions, methode);
         }
 
         internal static void LogPerformance(ProtocolLevel logLevel, Func<string> message, [CallerMemberName] string callerMemberName = "")
