@@ -669,7 +669,7 @@ namespace OBDATEC.Trace
             var methodInformation = GetString(method);
             // Frames without a declaring type, such as dynamic methods, get a fixed placeholder
             // name.
-            var classNameInformation = method.DeclaringType?.FullName ?? "SchwarzmagischesNichts";
+            var classNameInformation = method?.DeclaringType?.FullName ?? "SchwarzmagischesNichts";
             var sourceLineNumber = stackFrame.GetFileLineNumber();
             // A line number is only available when PDB files are present; otherwise it is left
             // out.

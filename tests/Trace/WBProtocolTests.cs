@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
@@ -11,6 +12,7 @@ using OBDATEC.Trace;
 using OBDATEC.Trace.Protocol;
 using Xunit;
 using Level = log4net.Core.Level;
+using WBProtocol = OBDATEC.Trace.WBProtocol;
 
 namespace Tests.Trace
 {
@@ -23,7 +25,8 @@ namespace Tests.Trace
     [Collection("Trace")]
     public class WBProtocolTests
     {
-        private const string Logger = "TraceTest";
+        /// <summary>The base logger is the program's own name: the watcher and the daily rollover configure it under that name.</summary>
+        private static readonly string Logger = AssemblyInformation.AssemblyName;
         private static readonly string Root = Path.Combine(Path.GetTempPath(), "trace-" + Guid.NewGuid().ToString("N"));
         private static readonly string LogDir = Path.Combine(Root, "logs");
         private static readonly string VorherText = "vor der Konfiguration " + Guid.NewGuid();
@@ -97,7 +100,7 @@ namespace Tests.Trace
         {
             using (var reader = new StreamReader(new FileStream(Logdatei, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
-                return reader.ReadToEnd().Split(new[] {'\n'}, StringSplitOptions.RemoveEmptyEntries);
+                return reader.ReadToEnd().Split(new[] {"\r\n", "\n"}, StringSplitOptions.RemoveEmptyEntries);
             }
         }
 
@@ -112,7 +115,7 @@ namespace Tests.Trace
             WBProtocol.Log(ProtocolLevel.Info, () => text);
 
             var pid = Process.GetCurrentProcess().Id;
-            Assert.Matches($@"^{Logger}--{Environment.MachineName}--{DateTime.Today:yyyy-MM-dd}--\d\d-\d\d-\d\d--{pid}\.log$", Path.GetFileName(Logdatei));
+            Assert.Matches($@"^{Regex.Escape(Logger)}--{Environment.MachineName}--{DateTime.Today:yyyy-MM-dd}--\d\d-\d\d-\d\d--{pid}\.log$", Path.GetFileName(Logdatei));
             Assert.StartsWith("Zeitstempel ", Zeilen()[0]);
             Assert.Equal(new[] {pid.ToString(), osThreadId, $"0x{Thread.CurrentThread.ManagedThreadId:X8}", "INFO", "Tester"}, Spalten(text).Skip(1).Take(5));
             Assert.Equal(new[] {nameof(WBProtocolTests), nameof(KonfigurierenUndSchreiben), $"\"{text}\""}, Spalten(text).Skip(7));
@@ -167,8 +170,8 @@ namespace Tests.Trace
             }
 
             var id = Guid.NewGuid().ToString();
-            WBProtocol.Log(ProtocolLevel.Error, () => "mit " + id, ausnahme, true);
             WBProtocol.Log(ProtocolLevel.Error, () => "ohne " + id, ausnahme);
+            WBProtocol.Log(ProtocolLevel.Error, () => "mit " + id, ausnahme, true);
 
             var zeilen = Zeilen().ToList();
             var mit = zeilen.FindIndex(z => z.Contains("mit " + id));
