@@ -47,8 +47,8 @@ namespace OBDATEC.Core.JSON {
             if(reader == null) {
                 throw new ArgumentNullException("reader");
             }
-            // The wrapped form of Format is passed here, not the bare pattern.
-            DateTime? datum = WBConvert.ToDateTimeNullable(reader.Value, this.Format, (CultureInfo)null, DateTimeStyles.None, false);
+            // The bare pattern inside the wrapped Format ("{0:" ... "}") is what parsing needs.
+            DateTime? datum = WBConvert.ToDateTimeNullable(reader.Value, this.Format.Substring(3, this.Format.Length - 4), (CultureInfo)null, DateTimeStyles.None, false);
             // When no date results, the raw token value is returned instead of throwing.
             return datum.HasValue ? datum.Value : reader.Value;
         }

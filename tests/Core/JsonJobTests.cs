@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Newtonsoft.Json;
+using OBDATEC.Core.JSON;
+using Xunit;
+
+namespace Tests.Core
+{
+    public class JsonJobTests
+    {
+        [JsonObject(Title = "Auftrag")]
+        public class Auftrag
+        {
+            [JsonConverter(typeof(JsonMaxLengthConverter), 5)]
+            public string Kunde { get; set; }
+
+            [JsonConverter(typeof(JsonDecimalConverter), 2)]
+            public decimal Betrag { get; set; }
+
+            [JsonConverter(typeof(JsonDateTimeConverter), "yyyyMMdd")]
+            public DateTime Datum { get; set; }
+
+            public List<string> Positionen { get; set; }
+        }
+
+        private static DirectoryInfo NeuesVerzeichnis()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "core-json-" + Guid.NewGuid().ToString("N")));
+        }
+
+        [Fact]
+        public void SerialisiertMitTitelUndKonverternUndLiestZurueck()
+        {
+            var auftrag = new Auftrag { Kunde = "Meierhof", Betrag = 12.345m, Datum = new DateTime(2024, 3, 1), Positionen = new List<string> { "A", "B" } };
+
+            string json = auftrag.ToJson();
+            Assert.Equal("{\"Auftrag\":{\"Kunde\":\"Meier\",\"Betrag\":12.35,\"Datum\":\"20240301\",\"Positionen\":[\"A\",\"B\"]}}", json);
+
+            var datei = new FileInfo(Path.Combine(NeuesVerzeichnis().FullName, "auftrag.json"));
+            Assert.True(auftrag.ToJsonFile(datei, true));
+            Assert.True(datei.TryFromJsonFile(out Auftrag gelesen));
+            Assert.Equal(new object[] { "Meier", 12.35m, new DateTime(2024, 3, 1), "A,B" },
+                         new object[] { gelesen.Kunde, gelesen.Betrag, gelesen.Datum, string.Join(",", gelesen.Positionen) });
+            Assert.Equal(json, json.FromJson<Auftrag>().ToJson());
+
+            Assert.Equal("{" + Environment.NewLine + "  \"a\": [" + Environment.NewLine + "    1" + Environment.NewLine + "  ]" + Environment.NewLine + "}", "{\"a\":[1]}".PrettifyJson());
+            Assert.False("{\"Auftrag\":{\"Kunde\":".TryFromJson(out Auftrag kaputt));
+            Assert.Null(new FileInfo(datei.FullName + ".fehlt").FromJsonFile<Auftrag>(out string inhalt));
+        }
+
+        [Fact]
+        public void ValidiertGegenSchemaMitRelativerReferenz()
+        {
+            DirectoryInfo verzeichnis = NeuesVerzeichnis();
+            File.WriteAllText(Path.Combine(verzeichnis.FullName, "defs.json"),
+                "{\"definitions\":{\"plz\":{\"type\":\"string\",\"pattern\":\"^[0-9]{5}$\"}}}");
+            var schema = new FileInfo(Path.Combine(verzeichnis.FullName, "adresse.schema.json"));
+            File.WriteAllText(schema.FullName,
+                "{\"$schema\":\"http://json-schema.org/draft-04/schema#\",\"type\":\"object\",\"required\":[\"name\",\"plz\"]," +
+                "\"properties\":{\"name\":{\"type\":\"string\"},\"plz\":{\"$ref\":\"defs.json#/definitions/plz\"}}}");
+
+            Assert.True(WBJsonSchemaValidator.ValidateSchema("{\"name\":\"Werkstatt\",\"plz\":\"12345\"}", schema, out List<string> keine));
+            Assert.Empty(keine);
+
+            Assert.False(WBJsonSchemaValidator.ValidateSchema("{\n  \"name\": 5,\n  \"plz\": \"12\"\n}", schema, out List<string> fehler));
+            Assert.Equal(2, fehler.Count);
+            Assert.Contains(fehler, f => f.Contains("name") && f.EndsWith("(2/11)"));
+            Assert.Contains(fehler, f => f.Contains("plz") && f.EndsWith("(3/13)"));
+
+            Assert.False(WBJsonSchemaValidator.ValidateSchema(new FileInfo(Path.Combine(verzeichnis.FullName, "fehlt.json")), schema, out List<string> dateiFehler));
+            Assert.Contains("wurde nicht gefunden", dateiFehler[0]);
+        }
+    }
+}
