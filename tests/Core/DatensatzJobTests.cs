@@ -21,6 +21,7 @@ namespace Tests.Core
     /// </summary>
     [Version(ConverterFormatEnum.Text, 1, "Festlänge", 1252)]
     [Version(ConverterFormatEnum.Csv, 1, "CSV", 1252, "de-DE")]
+    [Version(ConverterFormatEnum.Isam, 1, "ISAM", 1252)]
     public class Fahrzeugsatz : ConvertableDatensatz
     {
         public static readonly QuelleVersionKey Festlaenge = new QuelleVersionKey(ConverterFormatEnum.Text, 1);
@@ -28,14 +29,17 @@ namespace Tests.Core
 
         [TextDatentyp(1, 1, QuelleDatentypEnum.String, textlaenge: 8, trim: TrimEnum.TrimEnd)]
         [CsvDatentyp(1, 1, QuelleDatentypEnum.String)]
+        [IsamDatentyp(1, QuelleDatentypEnum.String, textlaenge: 8)]
         public string Kennzeichen { get; set; }
 
         [TextDatentyp(1, 2, QuelleDatentypEnum.Ganzzahl, vorkommastellen: 5)]
         [CsvDatentyp(1, 2, QuelleDatentypEnum.Ganzzahl)]
+        [IsamDatentyp(2, QuelleDatentypEnum.Ganzzahl, vorkommastellen: 5, compressed: CobolCompressionEnum.Comp3)]
         public int Kilometer { get; set; }
 
         [TextDatentyp(1, 3, QuelleDatentypEnum.Dezimalzahl, vorkommastellen: 5, nachkommastellen: 2)]
         [CsvDatentyp(1, 3, QuelleDatentypEnum.Dezimalzahl)]
+        [IsamDatentyp(3, QuelleDatentypEnum.Dezimalzahl, vorkommastellen: 5, nachkommastellen: 2, compressed: CobolCompressionEnum.Comp3)]
         public decimal Preis { get; set; }
 
         [TextDatentyp(1, 4, QuelleDatentypEnum.String, textlaenge: 1, trueString: "J", falseString: "N")]
@@ -157,6 +161,10 @@ namespace Tests.Core
             string csv = Satz(Fahrzeugsatz.Csv, "M-XY9", 12, 99.9m, false).ToCsv();
             Assert.Equal("M-XY9;12;99,90;nein;04.05.2019", csv);
             Assert.Equal("M-XY9|12|99.90|False|2019-05-04", Text(Fahrzeugsatz.FromCsv(csv)));
+
+            var isam = new QuelleVersionKey(ConverterFormatEnum.Isam, 1);
+            Assert.Equal(15, ConvertableDatensatzMethods.GetDatensatzLaenge<Fahrzeugsatz>(isam));
+            Assert.Equal(new[] { 0, 8, 11 }, ConvertableDatensatzMethods.GetFelderReihenfolge<Fahrzeugsatz>(isam).Values.Select(f => f.Startposition));
         }
 
         [Fact]
