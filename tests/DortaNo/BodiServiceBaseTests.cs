@@ -1,0 +1,94 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using Bodi.DortaNo.Services;
+using OBDATEC.Core;
+using OBDATEC.Core.Exceptions;
+using OBDATEC.Core.Interfaces;
+using Xunit;
+using Timer = System.Timers.Timer;
+
+namespace Tests.DortaNo
+{
+    [CollectionDefinition("DateTimeProvider", DisableParallelization = true)]
+    public class DateTimeProviderCollection
+    {
+    }
+
+    [Collection("DateTimeProvider")]
+    public class BodiServiceBaseTests
+    {
+        private class FesteZeit : IDateTimeProvider
+        {
+            private readonly DateTime m_Jetzt;
+            public FesteZeit(DateTime jetzt) => m_Jetzt = jetzt;
+            public DateTime Now() => m_Jetzt;
+            public DateTime UtcNow() => m_Jetzt.ToUniversalTime();
+            public DateTime Today() => m_Jetzt.Date;
+        }
+
+        private class TestService : BodiServiceBase
+        {
+            public string Aufrufe = "";
+            public TestService() : base(null, "TestService", null) { }
+            protected override ServiceEnum ServiceEnum => ServiceEnum.SymerioECommerce;
+            protected override void StartService() => Aufrufe += "Start;";
+            protected override void StopService() => Aufrufe += "Stop;";
+            protected override void InitializeService() => Aufrufe += "Init;";
+        }
+
+        private class OhneOverrides : BodiServiceBase
+        {
+            public OhneOverrides() : base(null, "OhneOverrides", null) { }
+        }
+
+        private static object Feld(object service, string name) =>
+            typeof(BodiServiceBase).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(service);
+
+        [Fact]
+        public void ZeitstempelKommtZumSlotDerStundeNieInDerVergangenheit()
+        {
+            DateTimeProvider.Provider = new FesteZeit(new DateTime(2026, 12, 13, 10, 20, 30));
+            try
+            {
+                var service = new TestService();
+                Timer timer = null;
+                for (var i = 0; i < 50 && (timer = (Timer) Feld(service, "m_TimestampTimer")) == null; i++) Thread.Sleep(100);
+
+                Assert.NotNull(timer);
+                // SymerioECommerce is the only member, value 0: its slot is the full hour, so 11:00:00.
+                Assert.Equal(new TimeSpan(0, 39, 30).TotalMilliseconds, timer.Interval);
+                Assert.Equal("Init;", service.Aufrufe);
+                timer.Dispose();
+            }
+            finally
+            {
+                DateTimeProvider.Provider = null;
+            }
+        }
+
+        [Fact]
+        public void StartUndStopLaufenDurchDieBasisklasse()
+        {
+            var service = new TestService();
+            typeof(TestService).GetMethod("OnStart", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(service, new object[1]);
+            service.Stop();
+
+            Assert.StartsWith("Start;", service.Aufrufe);
+            Assert.Contains("Stop;", service.Aufrufe);
+        }
+
+        [Fact]
+        public void NichtUeberschriebenWirftWBMethodNotOverridenException()
+        {
+            var service = new OhneOverrides();
+            var start = Assert.Throws<TargetInvocationException>(() =>
+                typeof(BodiServiceBase).GetMethod("OnStart", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(service, new object[1]));
+            Assert.IsType<WBMethodNotOverridenException>(start.InnerException);
+
+            var serviceEnum = Assert.Throws<TargetInvocationException>(() =>
+                typeof(BodiServiceBase).GetProperty("ServiceEnum", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(service));
+            Assert.IsType<WBMethodNotOverridenException>(serviceEnum.InnerException);
+        }
+    }
+}
