@@ -30,7 +30,7 @@ namespace Tests.DortaNo
         private class TestService : BodiServiceBase
         {
             public string Aufrufe = "";
-            public TestService() : base(null, "TestService", null) { }
+            public TestService(Action aktion = null) : base(null, "TestService", aktion) { }
             protected override ServiceEnum ServiceEnum => ServiceEnum.SymerioECommerce;
             protected override void StartService() => Aufrufe += "Start;";
             protected override void StopService() => Aufrufe += "Stop;";
@@ -51,7 +51,8 @@ namespace Tests.DortaNo
             DateTimeProvider.Provider = new FesteZeit(new DateTime(2026, 12, 13, 10, 20, 30));
             try
             {
-                var service = new TestService();
+                var aktionen = 0;
+                var service = new TestService(() => aktionen++);
                 Timer timer = null;
                 for (var i = 0; i < 50 && (timer = (Timer) Feld(service, "m_TimestampTimer")) == null; i++) Thread.Sleep(100);
 
@@ -59,6 +60,11 @@ namespace Tests.DortaNo
                 // SymerioECommerce is the only member, value 0: its slot is the full hour, so 11:00:00.
                 Assert.Equal(new TimeSpan(0, 39, 30).TotalMilliseconds, timer.Interval);
                 Assert.Equal("Init;", service.Aufrufe);
+
+                // Each tick runs the additional action; from then on the ticks are an hour apart.
+                typeof(BodiServiceBase).GetMethod("TimestampTimerElapsed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(service, new object[] {null, null});
+                Assert.Equal(1, aktionen);
+                Assert.Equal(TimeSpan.FromHours(1).TotalMilliseconds, timer.Interval);
                 timer.Dispose();
             }
             finally
