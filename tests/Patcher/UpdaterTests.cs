@@ -110,5 +110,32 @@ namespace Tests.Patcher
             up.ShowUpdateDialog();
             Assert.Equal(new[] {root}, WaitForOutput(root));
         }
+
+        [Fact]
+        public void BrokenStepDescriptionFailsEvenWhenPacketPathErrorsAreIgnored()
+        {
+            Updater up = NewUpdater();
+            Step(up.PacketPathFullName, "f", "K", "1.x", "1.0");
+            up.IgnorePacketPathErrors = true;
+
+            Assert.Throws<FormatException>(() => up.GetPendingSteps());
+        }
+
+        [Fact]
+        public void RepairReappliesEveryStepWithoutTheRecordedStateAndRecordsTheLast()
+        {
+            Updater up = NewUpdater();
+            up.RunUpdate(up.GetPendingSteps());
+            string state = Path.Combine(up.ApplicationRootFullName, Updater.STATE_FILE);
+            File.WriteAllText(state, "<Settings><CircleVersion>1.0</CircleVersion><StepVersion></StepVersion></Settings>");
+            File.Delete(Path.Combine(up.ApplicationRootFullName, "eins.txt"));
+            up.RepairMode = true;
+
+            up.RunUpdate(up.GetPendingSteps());
+
+            Assert.Equal("b", File.ReadAllText(Path.Combine(up.ApplicationRootFullName, "eins.txt")));
+            Assert.Contains("<CircleVersion>2.0</CircleVersion>", File.ReadAllText(state));
+            Assert.Contains("<StepVersion>0.5</StepVersion>", File.ReadAllText(state));
+        }
     }
 }

@@ -62,19 +62,10 @@ namespace CirclePatcherClient.Logic
     public List<StepBase> GetPendingSteps()
     {
       List<StepBase> steps = new List<StepBase>();
+      DirectoryInfo[] folders;
       try
       {
-        foreach (DirectoryInfo di in new DirectoryInfo(PacketPathFullName).GetDirectories())
-        {
-          FileInfo xml = new FileInfo(Path.Combine(di.FullName, STEP_FILE));
-          if (!xml.Exists)
-            continue;
-          StepBase step = new StepBase();
-          step.LoadFromXml(xml.FullName);
-          step.PathStepFolder = di.FullName;
-          if (step.ApplicationKey == ApplicationKey)
-            steps.Add(step);
-        }
+        folders = new DirectoryInfo(PacketPathFullName).GetDirectories();
       }
       catch (Exception)
       {
@@ -82,12 +73,25 @@ namespace CirclePatcherClient.Logic
           return new List<StepBase>();
         throw;
       }
+      foreach (DirectoryInfo di in folders)
+      {
+        FileInfo xml = new FileInfo(Path.Combine(di.FullName, STEP_FILE));
+        if (!xml.Exists)
+          continue;
+        StepBase step = new StepBase();
+        step.LoadFromXml(xml.FullName);
+        step.PathStepFolder = di.FullName;
+        if (step.ApplicationKey == ApplicationKey)
+          steps.Add(step);
+      }
 
+      if (RepairMode)
+        return steps.OrderBy(s => s.CircleVersion).ThenBy(s => s.StepVersion).ToList();
       XmlStringSettings state = LoadState();
       Version circle = new Version(state.GetItem("CircleVersion", "0.0").Value);
       Version stepVersion = new Version(state.GetItem("StepVersion", "0.0").Value);
       return steps
-        .Where(s => RepairMode || s.CircleVersion > circle || (s.CircleVersion == circle && s.StepVersion > stepVersion))
+        .Where(s => s.CircleVersion > circle || (s.CircleVersion == circle && s.StepVersion > stepVersion))
         .OrderBy(s => s.CircleVersion).ThenBy(s => s.StepVersion).ToList();
     }
 
