@@ -1,12 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Newtonsoft.Json;
+using OBDATEC.Core;
+using OBDATEC.Core.Enums;
 using OBDATEC.Core.JSON;
 using Xunit;
 
 namespace Tests.Core
 {
+    [Collection("CoreProtocolProvider")]
     public class JsonJobTests
     {
         [JsonObject(Title = "Auftrag")]
@@ -22,6 +28,27 @@ namespace Tests.Core
             public DateTime Datum { get; set; }
 
             public List<string> Positionen { get; set; }
+        }
+
+        public class Termin
+        {
+            [JsonConverter(typeof(JsonDateTimeConverter), "MM/dd/yyyy")]
+            public DateTime Datum { get; set; }
+
+            [JsonConverter(typeof(JsonDecimalConverter), 2)]
+            public decimal Betrag { get; set; }
+        }
+
+        [JsonObject(Title = "Kunde")]
+        public class Kunde
+        {
+            public int Nr { get; set; }
+            public string Telefon { get; set; }
+            public string Zeit { get; set; }
+        }
+
+        public class Stammkunde : Kunde
+        {
         }
 
         private static DirectoryInfo NeuesVerzeichnis()
@@ -70,6 +97,61 @@ namespace Tests.Core
 
             Assert.False(WBJsonSchemaValidator.ValidateSchema(new FileInfo(Path.Combine(verzeichnis.FullName, "fehlt.json")), schema, out List<string> dateiFehler));
             Assert.Contains("wurde nicht gefunden", dateiFehler[0]);
+        }
+    
+        [Fact]
+        public void KonverterSchreibenUndLesenMitDerselbenKultur()
+        {
+            var vorher = CultureInfo.CurrentCulture;
+            var vorherUi = CultureInfo.CurrentUICulture;
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+            try
+            {
+                foreach (var datum in new[] { new DateTime(2025, 3, 4), new DateTime(2024, 10, 27) })
+                {
+                    Assert.Equal(datum, new Termin { Datum = datum }.ToJson().FromJson<Termin>().Datum);
+                }
+                Assert.Equal(12.50m, "{\"Betrag\":\"12.50\"}".FromJson<Termin>().Betrag);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = vorher;
+                CultureInfo.CurrentUICulture = vorherUi;
+            }
+        }
+
+        [Fact]
+        public void TitelWirdGeerbtUndNullWerteSowieDeserializerGeltenAuchMitTitel()
+        {
+            Assert.Equal("{\"Kunde\":{\"Nr\":5}}", new Stammkunde { Nr = 5 }.ToJson());
+            Assert.Equal(5, "{\"Kunde\":{\"Nr\":5}}".FromJson<Stammkunde>().Nr);
+            Assert.Equal("2025-04-03T10:00:00", "{\"Kunde\":{\"Zeit\":\"2025-04-03T10:00:00\"}}".FromJson<Kunde>(useDeserializer: true).Zeit);
+        }
+
+        [Fact]
+        public void ToJsonFileWiederholtUndProtokolliertFehler()
+        {
+            var provider = new DefaultProtocolProvider();
+            var vorherProvider = CoreProtocolProvider.Provider;
+            CoreProtocolProvider.Provider = provider;
+            try
+            {
+                string datei = Path.Combine(NeuesVerzeichnis().FullName, "datei");
+                File.WriteAllText(datei, "");
+                Assert.False(new Kunde().ToJsonFile(new FileInfo(Path.Combine(datei, "k.json"))));
+                Assert.Equal(ProtocolLevel.Error, provider.LogQueue.Single(e => e.CallingMethodName == "ToJsonFile").Level);
+
+                // The folder appears after the first failed attempt, so the one retry succeeds.
+                string ordner = Path.Combine(NeuesVerzeichnis().FullName, "spaeter");
+                var anlegen = new Thread(() => { Thread.Sleep(50); Directory.CreateDirectory(ordner); });
+                anlegen.Start();
+                Assert.True(new Kunde().ToJsonFile(new FileInfo(Path.Combine(ordner, "k.json")), retryVersuche: 1));
+                anlegen.Join();
+            }
+            finally
+            {
+                CoreProtocolProvider.Provider = vorherProvider;
+            }
         }
     }
 }

@@ -1,11 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using OBDATEC.Core;
+using OBDATEC.Core.Enums;
 using OBDATEC.Core.XML;
 using Xunit;
 
 namespace Tests.Core
 {
+    [Collection("CoreProtocolProvider")]
     public class XmlJobTests
     {
         [Serializable]
@@ -55,6 +61,44 @@ namespace Tests.Core
             Assert.Empty(keine);
             Assert.False(WBXmlSchemaValidator.ValidateSchema(schlecht, schemata, out List<string> fehler));
             Assert.Contains(fehler, f => f.Contains("Menge") && f.Contains("(3/"));
+        }
+    
+        [Fact]
+        public void ToXmlFileWiederholtUndProtokolliertFehler()
+        {
+            var provider = new DefaultProtocolProvider();
+            var vorherProvider = CoreProtocolProvider.Provider;
+            CoreProtocolProvider.Provider = provider;
+            try
+            {
+                string verzeichnis = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "core-xml-" + Guid.NewGuid().ToString("N"))).FullName;
+                string datei = Path.Combine(verzeichnis, "datei");
+                File.WriteAllText(datei, "");
+                Assert.False(new Lieferung().ToXmlFile(new FileInfo(Path.Combine(datei, "l.xml"))));
+                Assert.Equal(ProtocolLevel.Error, provider.LogQueue.Single(e => e.CallingMethodName == "ToXmlFile").Level);
+
+                // The folder appears after the first failed attempt, so the one retry succeeds.
+                string ordner = Path.Combine(verzeichnis, "spaeter");
+                var anlegen = new Thread(() => { Thread.Sleep(50); Directory.CreateDirectory(ordner); });
+                anlegen.Start();
+                Assert.True(new Lieferung().ToXmlFile(new FileInfo(Path.Combine(ordner, "l.xml")), retryVersuche: 1));
+                anlegen.Join();
+            }
+            finally
+            {
+                CoreProtocolProvider.Provider = vorherProvider;
+            }
+        }
+
+        [Fact]
+        public void BehaeltZeichenAusserhalbDerBmp()
+        {
+            Assert.Equal("Grüße 😀 𠮷", "Grüße 😀 𠮷".RemoveInvalidXmlChars());
+            Assert.Equal("a", "a\ud83d".RemoveInvalidXmlChars());
+
+            var datei = new FileInfo(Path.Combine(Path.GetTempPath(), "core-xml-" + Guid.NewGuid().ToString("N") + ".xml"));
+            Assert.True(new Lieferung { Bemerkung = "Grüße 😀 𠮷" }.ToXmlFile(datei, encoding: Encoding.UTF8));
+            Assert.Equal("Grüße 😀 𠮷", datei.FromXmlFile<Lieferung>(Encoding.UTF8).Bemerkung);
         }
     }
 }

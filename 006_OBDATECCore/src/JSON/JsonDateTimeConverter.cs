@@ -31,7 +31,7 @@ namespace OBDATEC.Core.JSON {
             }
             try {
                 // A null value formats to an empty string.
-                string ergebnis = string.Format(this.Format, value);
+                string ergebnis = string.Format(CultureInfo.InvariantCulture, this.Format, value);
                 writer.WriteValue(ergebnis);
             } catch(Exception) {
                 // If the pattern is not a valid format, the unformatted value is written, so

@@ -17,8 +17,8 @@ namespace OBDATEC.Core.JSON {
         /// </summary>
         public JsonDecimalConverter(int nachkomma, string cultureName) {
             Nachkommastellen = nachkomma;
-            // An unknown culture name makes the constructor throw. Null leaves CultureInfo unset.
-            CultureInfo = cultureName !=null ? new CultureInfo(cultureName) : null;
+            // An unknown culture name makes the constructor throw. Null gives the invariant culture.
+            CultureInfo = cultureName !=null ? new CultureInfo(cultureName) : CultureInfo.InvariantCulture;
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace OBDATEC.Core.JSON {
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) {
             decimal wert;
             try {
-                // Without a culture, strings are parsed with the current thread culture. A null
-                // value converts to 0.
+                // Strings are parsed with CultureInfo (invariant unless a culture name was given). A
+                // null value converts to 0.
                 wert = CultureInfo == null ? Convert.ToDecimal(value) : Convert.ToDecimal(value, CultureInfo);
             } catch {
                 // A value that fails to convert is written as 0, so serialization never stops
@@ -55,7 +55,7 @@ namespace OBDATEC.Core.JSON {
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer) {
             decimal wert;
             try {
-                // A JSON null reads as 0, and the same culture rule as for writing applies.
+                // A JSON null reads as 0, and the same culture as for writing applies.
                 wert = CultureInfo == null ? Convert.ToDecimal(reader.Value) : Convert.ToDecimal(reader.Value, CultureInfo);
             } catch {
                 // An unparseable token reads as 0 rather than failing deserialization.

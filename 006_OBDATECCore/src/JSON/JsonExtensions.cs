@@ -146,8 +146,6 @@ namespace OBDATEC.Core.JSON
 					JObject jobject = JObject.Parse(json);
 					if (string.IsNullOrEmpty(title))
 					{
-						// useDeserializer only takes effect for untitled objects; titled objects
-						// always use ToObject.
 						result = useDeserializer
 							? JsonConvert.DeserializeObject<T>(json)
 							: jobject.ToObject<T>();
@@ -163,7 +161,9 @@ namespace OBDATEC.Core.JSON
 							JToken jtoken = jobject[jsonTitle];
 							if (jtoken != null)
 							{
-								result = jtoken.ToObject<T>();
+								result = useDeserializer
+									? JsonConvert.DeserializeObject<T>(jtoken.ToString())
+									: jtoken.ToObject<T>();
 							}
 						}
 					}
@@ -237,9 +237,8 @@ namespace OBDATEC.Core.JSON
 					}
 					else
 					{
-						// The titled branch goes through JToken.FromObject without the settings,
-						// so null handling set above applies only to the untitled branch.
-						JObject root = new JObject(new JProperty(title, JToken.FromObject(objekt)));
+						// The titled branch uses the same settings, so null handling applies to it too.
+						JObject root = new JObject(new JProperty(title, JToken.FromObject(objekt, JsonSerializer.CreateDefault(serializerSettings))));
 						result = root.ToString(formatting);
 					}
 				}
@@ -262,10 +261,10 @@ namespace OBDATEC.Core.JSON
 		/// </returns>
 		private static string GetJsonObjectTitle(Type typ)
 		{
-			// Only an attribute declared on the type itself counts (inherit: false).
+			// An attribute declared on a base type counts too (inherit: true).
 			string result = string.Empty;
 			JsonObjectAttribute attribute = typ?.GetCustomAttributes(
-				typeof(JsonObjectAttribute), false).FirstOrDefault() as JsonObjectAttribute;
+				typeof(JsonObjectAttribute), true).FirstOrDefault() as JsonObjectAttribute;
 			if (attribute != null)
 			{
 				result = attribute.Title;
@@ -323,11 +322,11 @@ namespace OBDATEC.Core.JSON
 							System.Threading.Thread.Sleep(150);
 							// The exception is rethrown once the attempt count passes
 							// retryVersuche; the outer catch then logs it and returns false.
-							if (versuch++ > retryVersuche)
+							if (versuch++ >= retryVersuche)
 								throw;
 						}
 					}
-					while (!result && versuch < retryVersuche);
+					while (!result && versuch <= retryVersuche);
 
 					return result;
 				}

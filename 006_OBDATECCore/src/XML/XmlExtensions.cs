@@ -100,9 +100,9 @@ namespace OBDATEC.Core.XML
             // A failed write waits 150 ms before the next attempt or before rethrowing into the
             // handler below.
             Thread.Sleep(150);
-            if (zaehler++ > retryVersuche) throw;
+            if (zaehler++ >= retryVersuche) throw;
           }
-        } while (!erfolgreich && zaehler < retryVersuche);
+        } while (!erfolgreich && zaehler <= retryVersuche);
 
         return erfolgreich;
       }
@@ -276,8 +276,8 @@ namespace OBDATEC.Core.XML
 
     public static string RemoveInvalidXmlChars(this string text)
     {
-      // Checks each UTF-16 char alone, so a surrogate pair is removed.
-      var array = text.Where(XmlConvert.IsXmlChar).ToArray();
+      // A surrogate pair is kept whole; a lone surrogate is removed.
+      var array = text.Where((c, i) => XmlConvert.IsXmlChar(c) || char.IsSurrogatePair(text, i) || (i > 0 && char.IsSurrogatePair(text, i - 1))).ToArray();
       return new string(array);
     }
 
