@@ -217,5 +217,20 @@ namespace Tests.Core
             var fehler = Assert.Throws<TargetInvocationException>(() => ConvertableDatensatzMethods.GetDatensatzLaenge(typ, new QuelleVersionKey(ConverterFormatEnum.Text, 1)));
             Assert.Equal(meldung, fehler.InnerException.Message);
         }
+
+        [Fact]
+        public void VersionenMitAnderenZahlentrennzeichenSindVerschieden()
+        {
+            var komma = new VersionAttribute(ConverterFormatEnum.Csv, 1, "Export", 1252, "", ",", ".");
+            Assert.True(komma.Equals(new VersionAttribute(ConverterFormatEnum.Csv, 1, "Export", 1252, "", ",", ".")));
+            Assert.False(komma.Equals(new VersionAttribute(ConverterFormatEnum.Csv, 1, "Export", 1252, "", ".", ",")));
+        }
+
+        [Fact]
+        public void GetValueByKeyFindetDenSchluesselWieGeschrieben()
+        {
+            Assert.Equal(1, new Dictionary<string, int> { { "Name", 1 } }.GetValueByKey("Name", -1));
+            Assert.Equal(-1, new Dictionary<string, int> { { "Name", 1 } }.GetValueByKey("Vorname", -1));
+        }
     }
 }

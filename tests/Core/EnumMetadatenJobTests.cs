@@ -1,3 +1,4 @@
+using OBDATEC.Core.Attributes;
 using OBDATEC.Core.Enums;
 using OBDATEC.Core.Extensions;
 using Xunit;
@@ -50,6 +51,20 @@ namespace Tests.Core
             Assert.Equal(lesen, recht.DarfLesen());
             Assert.Equal(schreiben, recht.DarfSchreiben());
             Assert.Equal(verwalten, recht.DarfVerwalten());
+        }
+
+        [LocalizedDescriptionDefinition("Auftragskopf", "Kopfzeile eines Auftrags")]
+        public class Kopf
+        {
+        }
+
+        [Fact]
+        public void BeschreibtTypMemberUndEnumAlsObjekt()
+        {
+            Assert.Equal("Auftragskopf", typeof(Kopf).GetDescription());
+            Assert.Equal("Kopfzeile eines Auftrags", typeof(Kopf).GetDefinition());
+            Assert.Equal("RTC-ET", typeof(PfadIniSectionEnum).GetField("RtcEt").GetDescription());
+            Assert.Equal("RTC-ET", new ViewColumnAttribute("Bereich", false, AspectToStringConverterEnum.GetDescription).AspectToStringConverter(PfadIniSectionEnum.RtcEt));
         }
     }
 }

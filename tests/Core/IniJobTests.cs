@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
+using OBDATEC.Core.Extensions;
+using OBDATEC.Core.Interfaces;
 using Xunit;
 
 namespace Tests.Core
@@ -189,6 +191,50 @@ namespace Tests.Core
             CalsalorIniProvider.SetProvider(root);
             Assert.False(CalsalorIniProvider.Instanz.PfadIniValid);
             Assert.Equal(Path.Combine(root, "server", "pfad.ini"), CalsalorIniProvider.Instanz.PfadIniDateiName);
+        }
+
+        /// <summary>Dispatcher configuration and TCP service in one, as WriteAliveTimestamp gets them.</summary>
+        private class TcpDispatcher : ISchnittstelleKonfiguration, IWBTcpServiceBase
+        {
+            public RequestEnum SchnittstelleId { get; set; } = RequestEnum.Dispatcher;
+            public int EmpfangenPort { get; set; }
+            int? ISchnittstelleKonfigurationBase.EmpfangenPort { get; set; }
+            public string EmpfangenIpAdresse { get; set; }
+            public string SendenIpAdresse { get; set; }
+            public int? SendenPort { get; set; }
+            public string Verzeichnis { get; set; }
+            public int? StartModus { get; set; }
+            public bool? Fragen { get; set; }
+            public ProtocolLevel? LogLevel { get; set; }
+            public int? Bereinigen { get; set; }
+            public string DmsKennung { get; set; }
+            public string Dms { get; set; }
+            public string DmsVersion { get; set; }
+            public string Herausgeber { get; set; }
+            public int? TimeOut { get; set; }
+            public string HttpBindungen { get; set; }
+            public bool? RequestDateienLoeschen { get; set; }
+            public ITcpIpServer Server => null;
+            public string GetCredentialFileContent() => null;
+            public ISchnittstelleKonfiguration GetKonfiguration(RequestEnum schnittstelle) => this;
+            public string ServiceName { get; set; }
+            public string CredentialUser => null;
+            public Dictionary<string, Tuple<DateTime, bool>> LizenzDictionary => null;
+            public RequestEnum Schnittstelle => SchnittstelleId;
+            public string AdditionalInfo => null;
+        }
+
+        [Fact]
+        public void WriteAliveTimestamp_OhnePortBleibtKeinAlterPortImLog()
+        {
+            Anlegen();
+            var dienst = new TcpDispatcher { EmpfangenPort = 4711 };
+            dienst.WriteAliveTimestamp(dienst);
+            Assert.Equal("4711", CalsalorIniProvider.Instanz.GetSServiceLogSetting(SServiceIniSectionEnum.Dispatcher, SServiceIniSettingEnum.PortInternAktuell));
+
+            dienst.EmpfangenPort = 0;
+            dienst.WriteAliveTimestamp(dienst);
+            Assert.Equal("", CalsalorIniProvider.Instanz.GetSServiceLogSetting(SServiceIniSectionEnum.Dispatcher, SServiceIniSettingEnum.PortInternAktuell));
         }
     }
 }

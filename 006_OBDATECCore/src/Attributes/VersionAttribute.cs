@@ -184,8 +184,7 @@ namespace OBDATEC.Core.Attributes {
         #region Ovr
 
         /// <summary>
-        /// Compares every setting field by field; NumberDecimalSeparator and the other separators
-        /// count only through CultureInfo.
+        /// Compares every setting field by field, the number separators of CultureInfo included.
         /// </summary>
         public override bool Equals(object obj) {
             if (ReferenceEquals(this, obj))
@@ -200,6 +199,8 @@ namespace OBDATEC.Core.Attributes {
                    (Version == objAsVersionAttribute.Version) &&
                    (Beschreibung.StringEquals(objAsVersionAttribute.Beschreibung)) &&
                    (CultureInfo.ObjectEquals(objAsVersionAttribute.CultureInfo)) &&
+                   (CultureInfo?.NumberFormat.NumberDecimalSeparator == objAsVersionAttribute.CultureInfo?.NumberFormat.NumberDecimalSeparator) &&
+                   (CultureInfo?.NumberFormat.NumberGroupSeparator == objAsVersionAttribute.CultureInfo?.NumberFormat.NumberGroupSeparator) &&
                    (Encoding.ObjectEquals(objAsVersionAttribute.Encoding)) &&
                    (CsvTrennzeichen.StringEquals(objAsVersionAttribute.CsvTrennzeichen)) &&
                    (CsvTextbegrenzungszeichen.StringEquals(objAsVersionAttribute.CsvTextbegrenzungszeichen)) &&

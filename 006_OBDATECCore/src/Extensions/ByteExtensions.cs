@@ -37,9 +37,7 @@ namespace OBDATEC.Core.Extensions
 		/// <returns>Die gepaddete Zeichenkette.</returns>
 		public static string FixedLength(this byte zahl, int length, char padChar = '0')
 		{
-			// Values wider than length are cut to the first length digits, e.g. 255 with length 2
-			// gives "25".
-			return zahl.ToString().PadLeft(length, padChar).SafeSubstring(0, length, TrimEnum.NoTrim, PadEnum.NoPadding);
+			return zahl.ToString().PadLeft(length, padChar);
 		}
 
 		/// <summary>
@@ -55,12 +53,12 @@ namespace OBDATEC.Core.Extensions
 		public static string FixedLength(this sbyte zahl, int length, bool mitVorzeichen = false, char padChar = '0')
 		{
 			// da immer rechtsbündig müssen wir uns das Vorzeichen anschauen
-			string result = Math.Abs(zahl).ToString().PadLeft(length, padChar).SafeSubstring(0, length, TrimEnum.NoTrim, PadEnum.NoPadding);
-			// The sign replaces the first character, so the total length stays length; e.g. -5
-			// with length 3 gives "-05", +5 with sign gives "+05".
+			string result = Math.Abs(zahl).ToString().PadLeft(mitVorzeichen || zahl < 0 ? Math.Max(length - 1, 0) : length, padChar);
+			// The sign takes the first place, so the total length stays length; e.g. -5 with
+			// length 3 gives "-05", +5 with sign gives "+05".
 			if (mitVorzeichen || zahl < 0)
 			{
-				result = string.Format("{0}{1}", zahl < 0 ? '-' : '+', result.SafeSubstring(1, result.Length - 1, TrimEnum.NoTrim, PadEnum.NoPadding));
+				result = string.Format("{0}{1}", zahl < 0 ? '-' : '+', result);
 			}
 
 			return result;

@@ -67,12 +67,10 @@ public static class DictionaryExtensions
     public static TValue GetValueByKey<TValue>(this Dictionary<string, TValue> dicitonary, string key, TValue defaultValue = default(TValue))
     {
         var result = defaultValue;
-        // Only the lower-cased key is looked up, so entries stored with upper-case letters are
-        // never found. A null dictionary or key throws.
-        if (dicitonary.ContainsKey(key.ToLower()))
+        // A null dictionary or key throws.
+        if (dicitonary.ContainsKey(key))
         {
-            // ToLower uses the current culture, so the key looked up can differ between cultures.
-            result = dicitonary[key.ToLower()];
+            result = dicitonary[key];
         }
         return result;
     }

@@ -148,12 +148,11 @@ namespace OBDATEC.Core.Extensions
         /// <exception cref="ArgumentOutOfRangeException">der angegebene Operator ist ungültig</exception>
         public static Tuple<DateTime, DateTime> GetVonBis(this DatumVergleichsoperatorEnum intervall, EndOfDayPrecisionEnum endOfDayToday = EndOfDayPrecisionEnum.TimeOfValue, EndOfDayPrecisionEnum endOfDayPast = EndOfDayPrecisionEnum.Exact, DayOfWeek firstDayOfWeek = DayOfWeek.Monday, DateTime referenzdatum = default)
         {
-            // A default date counts as not given, so the range is worked out from today at
-            // midnight. The DateTimeIntervallEnum overload fills in Now() instead. This matters
-            // for endOfDayToday = TimeOfValue.
+            // A default date counts as not given, so the range is worked out from now, as in the
+            // DateTimeIntervallEnum overload.
             if (referenzdatum == default)
             {
-                referenzdatum = DateTimeProvider.Today();
+                referenzdatum = DateTimeProvider.Now();
             }
 
             switch (intervall)
@@ -414,8 +413,8 @@ namespace OBDATEC.Core.Extensions
         {
             DateTime datumVon, datumBis;
 
-            // Unlike the operator overload, this uses the current time. With TimeOfValue, the end
-            // of today may then be "now" rather than midnight.
+            // Without a date the current time is used. With TimeOfValue, the end of today is then
+            // "now" rather than midnight.
             if (referenzdatum.Equals(default))
             {
                 referenzdatum = DateTimeProvider.Now();
@@ -629,9 +628,9 @@ namespace OBDATEC.Core.Extensions
 
         private static string TextGetterTag(DateTime datum)
         {
-            // The short date pattern of the UI culture, with the year removed, gives day and month
+            // The short date pattern of the current culture, with the year removed, gives day and month
             // only. For example, "dd.MM.yyyy" becomes "dd.MM." and "M/d/yyyy" becomes "M/d/".
-            var pattern = CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern.Replace("y", string.Empty);
+            var pattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern.Replace("y", string.Empty);
             // The guard ensures the trimming loop has a d or M to stop at. Without it, the loop
             // could run the pattern down to empty.
             if (pattern.Contains("d") || pattern.Contains("M"))

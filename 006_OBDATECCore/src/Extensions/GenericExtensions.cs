@@ -381,17 +381,19 @@ namespace OBDATEC.Core.Extensions
         public static string GetDescription<T>(this T enumValue, bool returnKeyValue = false, string flagsSeparator = " | ")
         {
             string beschreibung = enumValue.ToString();
+            // The value's runtime type, so an enum passed as object is described as an enum.
+            Type enumType = enumValue.GetType();
 
-            if (typeof(T).IsEnum)
+            if (enumType.IsEnum)
             {
-                if (typeof(T).GetCustomAttributes(typeof(FlagsAttribute), false).Any())
+                if (enumType.GetCustomAttributes(typeof(FlagsAttribute), false).Any())
                 {
                     // Convert.ToInt32 overflows for flag enums with values beyond the Int32 range,
                     // such as large long- or uint-based enums.
                     var enumAsInt = Convert.ToInt32(enumValue);
                     var sb = new StringBuilder();
 
-                    var vals = Enum.GetValues(typeof(T)).Cast<T>();
+                    var vals = Enum.GetValues(enumType).Cast<T>();
 
                     foreach (var val in vals)
                     {
@@ -410,7 +412,7 @@ namespace OBDATEC.Core.Extensions
 
                             object toAppend = null;
 
-                            var fieldInfo = typeof(T).GetField(val.ToString());
+                            var fieldInfo = enumType.GetField(val.ToString());
 
                             if (returnKeyValue)
                             {
@@ -459,7 +461,7 @@ namespace OBDATEC.Core.Extensions
                 {
                     // GetField returns null for values with no named member, such as undefined
                     // numbers, so the ToString text is kept.
-                    var fieldInfo = typeof(T).GetField(enumValue.ToString());
+                    var fieldInfo = enumType.GetField(enumValue.ToString());
 
                     if (fieldInfo != null)
                     {
@@ -496,14 +498,12 @@ namespace OBDATEC.Core.Extensions
             }
             else
             {
-                // A Type argument is inspected itself; any other object is inspected by its
-                // runtime type.
+                // A Type or other MemberInfo argument is inspected itself; any other object is
+                // inspected by its runtime type.
                 Type type = enumValue as Type ?? enumValue.GetType();
                 var member = enumValue as MemberInfo;
 
-                // For a MemberInfo this reads attributes of the reflection class itself
-                // (member.GetType()), not of the member it describes.
-                var attrib = (member != null ? Attribute.GetCustomAttribute(member.GetType(), typeof(LocalizedDescriptionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionAttribute))) as LocalizedDescriptionAttribute;
+                var attrib = (member != null ? Attribute.GetCustomAttribute(member, typeof(LocalizedDescriptionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionAttribute))) as LocalizedDescriptionAttribute;
 
                 if (attrib != null)
                 {
@@ -513,7 +513,7 @@ namespace OBDATEC.Core.Extensions
                 {
                     if (member != null)
                     {
-                        var attrib2 = Attribute.GetCustomAttribute(member.GetType(), typeof(DescriptionAttribute)) as DescriptionAttribute;
+                        var attrib2 = Attribute.GetCustomAttribute(member, typeof(DescriptionAttribute)) as DescriptionAttribute;
 
                         if (attrib2 != null)
                         {
@@ -607,7 +607,7 @@ namespace OBDATEC.Core.Extensions
                 Type type = enumValue as Type ?? enumValue.GetType();
                 var member = enumValue as MemberInfo;
 
-                var attrib = (member != null ? Attribute.GetCustomAttribute(member.GetType(), typeof(LocalizedDescriptionDefinitionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionDefinitionAttribute))) as LocalizedDescriptionDefinitionAttribute;
+                var attrib = (member != null ? Attribute.GetCustomAttribute(member, typeof(LocalizedDescriptionDefinitionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionDefinitionAttribute))) as LocalizedDescriptionDefinitionAttribute;
 
                 if (attrib != null)
                 {
@@ -615,9 +615,7 @@ namespace OBDATEC.Core.Extensions
                 }
                 else
                 {
-                    // This repeats the lookup above with the same attribute type, so it can only
-                    // find what the first lookup already found.
-                    var attrib2 = (member != null ? Attribute.GetCustomAttribute(member.GetType(), typeof(LocalizedDescriptionDefinitionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionDefinitionAttribute))) as LocalizedDescriptionDefinitionAttribute;
+                    var attrib2 = (member != null ? Attribute.GetCustomAttribute(member, typeof(LocalizedDescriptionDefinitionAttribute)) : Attribute.GetCustomAttribute(type, typeof(LocalizedDescriptionDefinitionAttribute))) as LocalizedDescriptionDefinitionAttribute;
 
                     if (attrib2 != null)
                     {
@@ -819,15 +817,8 @@ namespace OBDATEC.Core.Extensions
         /// <returns></returns>
         public static string ToDelimiterSeparatedList<T>(this IEnumerable<T> list, string trennzeichen = @",", bool appendEmptyText = true)
         {
-            var sb = new StringBuilder();
-
             // A null list throws here; there is no null check.
-            foreach (T value in list)
-            {
-                sb.AppendWithSeperator(value, trennzeichen, appendEmptyText);
-            }
-
-            return sb.ToString();
+            return string.Join(trennzeichen, list.Select(value => value?.ToString() ?? string.Empty).Where(text => appendEmptyText || text.Length > 0));
         }
 
 

@@ -31,7 +31,7 @@ namespace OBDATEC.Core.Extensions
         /// </summary>
         /// <param name="jahr">zweistellige Jahreszahl</param>
         /// <param name="maximalerOffset">Maximaler Offset (in Jahren)</param>
-        /// <param name="minimalesAlter">Minimales Alter (in Jahren)</param>
+        /// <param name="minimalesAlter">Minimales Alter (in Jahren, 0 = keines)</param>
         public static int GetJahr(this int jahr, int maximalerOffset, int minimalesAlter)
         {
             if (jahr < 0 || jahr >= 100)
@@ -39,7 +39,7 @@ namespace OBDATEC.Core.Extensions
                 return jahr;
             }
 
-            int grenze = DateTimeProvider.Today().Year + maximalerOffset - minimalesAlter;
+            int grenze = DateTimeProvider.Today().Year + (minimalesAlter > 0 ? Math.Min(maximalerOffset, -minimalesAlter) : maximalerOffset);
             int result = (grenze / 100 * 100) + jahr;
 
             return result > grenze ? result - 100 : result;

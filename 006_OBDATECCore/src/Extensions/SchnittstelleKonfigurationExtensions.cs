@@ -67,8 +67,6 @@ namespace OBDATEC.Core.Extensions
                             SServiceIniSettingEnum.IpInternAktuell,
                             $"{WBSystemHelper.GetLocalIp()} ({Environment.MachineName})");
 
-                        // The old port is removed even when no new one is written, so a stale port
-                        // never outlives a restart.
                         if (!string.IsNullOrWhiteSpace(
                                 CalsalorIniProvider.Instanz.GetSServiceSetting(section, SServiceIniSettingEnum.PortInternAktuell)))
                         {
@@ -77,14 +75,12 @@ namespace OBDATEC.Core.Extensions
                                 SServiceIniSettingEnum.PortInternAktuell);
                         }
 
-                        // A zero port is not saved, leaving the port entry empty.
-                        if (tcpService.EmpfangenPort != default)
-                        {
-                            CalsalorIniProvider.Instanz.SaveSServiceLogSetting(
-                                section,
-                                SServiceIniSettingEnum.PortInternAktuell,
-                                tcpService.EmpfangenPort.ToString());
-                        }
+                        // A zero port deletes the port entry (null value), so a stale port never
+                        // outlives a restart.
+                        CalsalorIniProvider.Instanz.SaveSServiceLogSetting(
+                            section,
+                            SServiceIniSettingEnum.PortInternAktuell,
+                            tcpService.EmpfangenPort != default ? tcpService.EmpfangenPort.ToString() : null);
                     }
                 }
             }
