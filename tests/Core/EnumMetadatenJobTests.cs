@@ -1,3 +1,8 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using OBDATEC.Core;
 using OBDATEC.Core.Enums;
 using OBDATEC.Core.Extensions;
 using Xunit;
@@ -50,6 +55,43 @@ namespace Tests.Core
             Assert.Equal(lesen, recht.DarfLesen());
             Assert.Equal(schreiben, recht.DarfSchreiben());
             Assert.Equal(verwalten, recht.DarfVerwalten());
+        }
+
+        [Fact]
+        public void TextUndEnumHinUndZurueck()
+        {
+            Assert.Equal(ArbeitsbereichEnum.DellenDruecken, ArbeitsbereichEnum.DellenDruecken.ToValdariaArbeitsbereich().FromValdariaArbeitsbereich());
+            Assert.Equal(AnredeEnum.Firma, AnredeEnum.Firma.GetDescription().ToAnredeEnum());
+            Assert.Equal(new[] { SchedulerSchnittstelleEnum.Ddc, SchedulerSchnittstelleEnum.Herstellerimport, SchedulerSchnittstelleEnum.Parex, SchedulerSchnittstelleEnum.Analyse,
+                                 SchedulerSchnittstelleEnum.Dft, SchedulerSchnittstelleEnum.Bridge, SchedulerSchnittstelleEnum.FordDataHub },
+                         new[] { "DDC", "HSTIMP", "PAREX", "ANA", "DFT", "E2E", "DCDS" }.Select(code => code.FromText()).ToArray());
+        }
+
+        [Fact]
+        public void EMailKanalUndExakteZeitspanne()
+        {
+            Assert.Equal(AdresstypEnum.EMail, Assert.Single(BevorzugterKontaktkanalEnum.EMail.GetKontaktkanaele()));
+            var sep = CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+            Assert.Equal("00:00:01" + sep + "0500000", AspectToStringConverterEnum.TimeSpanHhhMmSsExact.GetAspectToStringConverter()(TimeSpan.FromTicks(10500000)));
+        }
+
+        /// <summary>Each service reads ipintern from its own section of company 1's sservice.ini.</summary>
+        [Theory]
+        [InlineData(DiensteEnum.JalberexVmf, SServiceIniSectionEnum.JalberexVmf, "127.0.0.28")]
+        [InlineData(DiensteEnum.JalberexAoc, SServiceIniSectionEnum.JalberexAoc, "127.0.0.29")]
+        [InlineData(DiensteEnum.JalberexDhs, SServiceIniSectionEnum.JalberexDhs, "127.0.0.30")]
+        [InlineData(DiensteEnum.ToyotaBridge, SServiceIniSectionEnum.ToyotaBridge, "127.0.0.31")]
+        [InlineData(DiensteEnum.FordDataHub, SServiceIniSectionEnum.FordDataHub, "127.0.0.32")]
+        public void DienstKenntSectionUndServer(DiensteEnum dienst, SServiceIniSectionEnum section, string server)
+        {
+            var root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "core-files-" + Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllText(Path.Combine(root, "Calsalor.INI"), $"[PFADSERVER]\nSERVERPFAD={root}\n");
+            File.WriteAllText(Path.Combine(root, "pfad.ini"), $"[ROOTSERVER]\n01-SERVERPFAD={root}\n");
+            File.WriteAllText(Path.Combine(root, "sservice.ini"),
+                              "[VMF]\nipintern=127.0.0.28\n[AOC]\nipintern=127.0.0.29\n[DHS]\nipintern=127.0.0.30\n[E2E]\nipintern=127.0.0.31\n[DCDS]\nipintern=127.0.0.32\n");
+
+            Assert.Equal(section, dienst.GetSServiceIniSection());
+            Assert.Equal(server, dienst.GetServer(CalsalorIni.Erzeuge(root)));
         }
     }
 }

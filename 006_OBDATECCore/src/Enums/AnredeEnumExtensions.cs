@@ -31,6 +31,11 @@ namespace OBDATEC.Core.Enums
                 {
                     result = AnredeEnum.Frau;
                 }
+                // Firma
+                else if (value.Equals(AnredeEnum.Firma.GetDescription(), StringComparison.OrdinalIgnoreCase))
+                {
+                    result = AnredeEnum.Firma;
+                }
             }
             return result;
         }

@@ -37,8 +37,6 @@ namespace OBDATEC.Core.Enums
                 case ArbeitsbereichEnum.Lack:
                     arbeitsbereichKuerzel = "P";
                     break;
-                // DellenDruecken is written as "T", but FromValdariaArbeitsbereich reads "T"
-                // back as Karosserie, so this value does not survive a round trip.
                 case ArbeitsbereichEnum.DellenDruecken:
                     arbeitsbereichKuerzel = "T";
                     break;
@@ -74,10 +72,11 @@ namespace OBDATEC.Core.Enums
                     case "S":
                         arbeitsbereichEnum = ArbeitsbereichEnum.Sattlerei;
                         break;
-                    // "C" and "T" both map to Karosserie; DellenDruecken is never produced here.
                     case "C":
-                    case "T":
                         arbeitsbereichEnum = ArbeitsbereichEnum.Karosserie;
+                        break;
+                    case "T":
+                        arbeitsbereichEnum = ArbeitsbereichEnum.DellenDruecken;
                         break;
                     case "P":
                         arbeitsbereichEnum = ArbeitsbereichEnum.Lack;

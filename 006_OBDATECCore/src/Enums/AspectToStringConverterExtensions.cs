@@ -225,9 +225,9 @@ namespace OBDATEC.Core.Enums
 
                     if (t.Ticks > 0)
                     {
-                        // The raw tick count is appended unpadded, e.g. 1.5 s gives "00:00:01"
-                        // plus the separator and 5000000.
-                        stringBuilder.AppendWithSeperator(string.Format("{0}", t.Ticks), decSep, false);
+                        // The tick count is padded to seven digits, e.g. 1.05 s gives "00:00:01"
+                        // plus the separator and 0500000.
+                        stringBuilder.AppendWithSeperator(string.Format("{0:D7}", t.Ticks), decSep, false);
                     }
                 }
 

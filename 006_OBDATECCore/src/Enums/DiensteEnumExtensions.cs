@@ -123,6 +123,9 @@ namespace OBDATEC.Core.Enums
                 case DiensteEnum.ToyotaBridge:
                     return SServiceIniSectionEnum.ToyotaBridge;
 
+                case DiensteEnum.FordDataHub:
+                    return SServiceIniSectionEnum.FordDataHub;
+
                 // New DiensteEnum values must be added above, or they fall through here with only
                 // a warning.
                 default:
@@ -159,8 +162,8 @@ namespace OBDATEC.Core.Enums
         {
             string server = null;
 
-            // When there are no settings for the company, the switch is skipped entirely, so even
-            // unlisted services get the loopback address instead of an exception.
+            // When there are no settings for the company, the switch is skipped entirely and the
+            // loopback address is used.
             ISServiceIni ini = calsalorIni.GetSServiceIni(firma);
             if (ini != null)
             {
@@ -256,8 +259,15 @@ namespace OBDATEC.Core.Enums
                     case DiensteEnum.DataAccess:
                         server = ini.GetSetting(SServiceIniSectionEnum.DataAccess, SServiceIniSettingEnum.IpIntern);
                         break;
-                    // Unlike GetSServiceIniSection, an unlisted service throws here, but only when
-                    // settings were found.
+                    case DiensteEnum.JalberexVmf:
+                    case DiensteEnum.JalberexAoc:
+                    case DiensteEnum.JalberexDhs:
+                    case DiensteEnum.ToyotaBridge:
+                    case DiensteEnum.FordDataHub:
+                        server = ini.GetSetting(dienst.GetSServiceIniSection(), SServiceIniSettingEnum.IpIntern);
+                        break;
+                    // Unlike GetSServiceIniSection, a value outside the enum throws here, but only
+                    // when settings were found.
                     default:
                         throw new System.ArgumentOutOfRangeException("dienst", dienst, null);
                 }

@@ -84,11 +84,9 @@ namespace OBDATEC.Core.Enums
                     break;
 
                 case BevorzugterKontaktkanalEnum.EMail:
-                    // ist momentan nicht möglich, da für E-Mail kein AdresstypEnum existiert
-                    // und Fax und E-Mail noch den gleichen AdresstypEnum teilen
                     kontaktkanaele = new List<AdresstypEnum>
                     {
-                        AdresstypEnum.Fax // !!
+                        AdresstypEnum.EMail
                     };
                     break;
 

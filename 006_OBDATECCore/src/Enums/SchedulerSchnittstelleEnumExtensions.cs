@@ -19,8 +19,8 @@ namespace OBDATEC.Core.Enums
 
 			if (!string.IsNullOrEmpty(text))
 			{
-				// Matching ignores case through ToUpper with the current culture. Codes not
-				// listed, and null or empty text, give Unbekannt.
+				// Matching ignores case through ToUpper with the current culture. Unknown codes,
+				// and null or empty text, give Unbekannt.
 				switch (text.ToUpper())
 				{
 					case "SPE":
@@ -46,6 +46,27 @@ namespace OBDATEC.Core.Enums
 						break;
 					case "PRISM":
 						schnittstelle = SchedulerSchnittstelleEnum.Prism;
+						break;
+					case "DDC":
+						schnittstelle = SchedulerSchnittstelleEnum.Ddc;
+						break;
+					case "HSTIMP":
+						schnittstelle = SchedulerSchnittstelleEnum.Herstellerimport;
+						break;
+					case "PAREX":
+						schnittstelle = SchedulerSchnittstelleEnum.Parex;
+						break;
+					case "ANA":
+						schnittstelle = SchedulerSchnittstelleEnum.Analyse;
+						break;
+					case "DFT":
+						schnittstelle = SchedulerSchnittstelleEnum.Dft;
+						break;
+					case "E2E":
+						schnittstelle = SchedulerSchnittstelleEnum.Bridge;
+						break;
+					case "DCDS":
+						schnittstelle = SchedulerSchnittstelleEnum.FordDataHub;
 						break;
 				}
 			}
