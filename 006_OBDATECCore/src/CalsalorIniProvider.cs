@@ -71,10 +71,9 @@ namespace OBDATEC.Core
             CalsalorIniRequired = true;
             CalsalorIniVerzeichnis = GetDavIniVerzeichnis();
             m_CalsalorIni = CalsalorIni.Erzeuge(CalsalorIniVerzeichnis);
-            // Logged only as a warning here, even though CalsalorIniRequired is set to true above.
             if (m_CalsalorIni == null)
             {
-                WBProtocol.Log(ProtocolLevel.Warning, () => "Die Datei 'CALSALOR.INI' ist nicht im Verzeichnis '" +
+                WBProtocol.Log(ProtocolLevel.Error, () => "Die Datei 'CALSALOR.INI' ist nicht im Verzeichnis '" +
                                                             CalsalorIniVerzeichnis                                +
                                                             "' vorhanden.");
             }
@@ -324,7 +323,7 @@ namespace OBDATEC.Core
                                () =>
                                {
                                    return string.Format("Fehler beim Aktualisieren von {0}, Section {1}, Key {2}, Firma {3} auf {4}",
-                                                        Instanz.GetSServiceIniFilename(),
+                                                        Instanz.GetSServiceIniFilename(firma),
                                                         section.GetDescription(),
                                                         setting,
                                                         firma,
@@ -350,7 +349,7 @@ namespace OBDATEC.Core
                                () =>
                                {
                                    return string.Format("Fehler beim Aktualisieren von {0}, Section {1}, Key {2}, Firma {3} auf {4}",
-                                                        Instanz.GetSServiceIniFilename(),
+                                                        Instanz.GetSServiceLogFilename(firma),
                                                         section.GetDescription(),
                                                         setting,
                                                         firma,
@@ -367,7 +366,7 @@ namespace OBDATEC.Core
             {
                 WBProtocol.Log(ProtocolLevel.Warning, () =>
                 { return string.Format("Fehler beim Löschen von {0}, Section {1}, Key {2}, Firma {3}",
-                                       Instanz.GetSServiceIniFilename(),
+                                       Instanz.GetSServiceIniFilename(firma),
                                        section.GetDescription(),
                                        setting,
                                        firma);

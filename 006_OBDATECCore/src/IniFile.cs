@@ -87,7 +87,7 @@ namespace OBDATEC.Core
 
         /// <summary>
         /// True when the file exists, has at least one section, and every other line is a
-        /// comment, blank or a key=value entry inside a section.
+        /// comment (";" or "#"), blank or a key=value entry inside a section.
         /// </summary>
         public bool IstGueltig
         {
@@ -99,7 +99,7 @@ namespace OBDATEC.Core
                 }
 
                 var sectionGefunden = false;
-                foreach (var zeile in ZeilenLesen().Select(z => z.Trim()).Where(z => z.Length > 0 && !IstKommentar(z)))
+                foreach (var zeile in ZeilenLesen().Select(z => z.Trim()).Where(z => z.Length > 0 && !IstKommentar(z) && !z.StartsWith("#", StringComparison.Ordinal)))
                 {
                     if (IstSection(zeile, out _))
                     {
@@ -118,7 +118,7 @@ namespace OBDATEC.Core
         /// <summary>
         /// Rewrites the file tidied: sections of the same name are merged, later duplicates of a key
         /// and keys without a value are dropped, as are blank and unreadable lines and sections
-        /// left without keys. Comments stay. False when the file is missing or cannot be written.
+        /// left empty. Comments stay. False when the file is missing or cannot be written.
         /// </summary>
         public bool Cleanup()
         {
@@ -157,7 +157,7 @@ namespace OBDATEC.Core
                 }
 
                 var ergebnis = new List<string>(kopf);
-                foreach (var name in sections.Where(s => inhalte[s].Any(z => !IstKommentar(z))))
+                foreach (var name in sections.Where(s => inhalte[s].Any()))
                 {
                     if (ergebnis.Count > 0)
                     {

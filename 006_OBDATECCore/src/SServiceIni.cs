@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using OBDATEC.Core.Enums;
+using OBDATEC.Core.Extensions;
 using OBDATEC.Core.Interfaces;
 
 namespace OBDATEC.Core
@@ -27,10 +28,10 @@ namespace OBDATEC.Core
         {
             PfadIni = pfadIni;
             Firma = firma;
-            m_IniFile = new IniFile(WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, DateiName), true));
-            m_LogFile = new IniFile(WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, LogDateiName), true));
-            VersionDatei = WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, VersionDateiName), true).FullName;
-            BackupDatei = WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, BackupDateiName), true).FullName;
+            m_IniFile = new IniFile(WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, DateiName).GetFilesystemCasingFile(), true));
+            m_LogFile = new IniFile(WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, LogDateiName).GetFilesystemCasingFile(), true));
+            VersionDatei = WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, VersionDateiName).GetFilesystemCasingFile(), true).FullName;
+            BackupDatei = WBFileSystemHelper.GetFileInfo(WBPath.Combine(verzeichnis, BackupDateiName).GetFilesystemCasingFile(), true).FullName;
         }
 
         public IPfadIni PfadIni { get; }

@@ -1,4 +1,5 @@
 using System.IO;
+using OBDATEC.Core.Enums;
 
 namespace OBDATEC.Core
 {

@@ -238,6 +238,7 @@ namespace OBDATEC.Core
         /// <returns>Dateidatum</returns>
         public static DateTime GetFileDate(this FileInfo info)
         {
+            info.Refresh();
             // A missing file yields DateTime.MinValue, so callers comparing dates treat it as the
             // oldest possible file.
             if (!info.Exists)
@@ -245,8 +246,7 @@ namespace OBDATEC.Core
                 return DateTime.MinValue;
             }
 
-            // LastWriteTime is local time, and the value cached by the FileInfo is returned unless
-            // the caller refreshed it.
+            // LastWriteTime is local time, read fresh from the file by the Refresh above.
             return info.LastWriteTime;
         }
 
@@ -508,7 +508,7 @@ namespace OBDATEC.Core
                 if (ordner.Length == 0 || (ordner.Length == 1 && Path.GetFileName(ordner.First()).StringEquals(lockfile, StringComparison.CurrentCultureIgnoreCase)))
                 {
                     // keine Cleanup läuft bereits im Verzeichnis -> diese Cleanup kann starten!
-                    foreach (var file in Directory.GetFiles(verzeichnis, suchmuster))
+                    foreach (var file in Directory.GetFiles(verzeichnis, suchmuster).Where(f => !Path.GetFileName(f).StringEquals(lockfile, StringComparison.CurrentCultureIgnoreCase)))
                     {
                         // Only the date part is compared, so the time of day does not matter.
                         DateTime date = GetFileDate(file).Date;
@@ -763,7 +763,7 @@ namespace OBDATEC.Core
                 IniFile calsalor = new IniFile(dateiInfo);
 
                 // The AUSGEBEN key of the PROTOKOLL section turns logging on.
-                protokollAktiv = calsalor.Lesen("PROTOKOLL", "AUSGEBEN", true).ToBool();
+                protokollAktiv = calsalor.Lesen("PROTOKOLL", "AUSGEBEN", true).ToBool("JA", "NEIN");
 
                 // Eleven keys are read, FILTER00 to FILTER10, numbered with two digits.
                 for (int i = 0; i < 11; ++i)

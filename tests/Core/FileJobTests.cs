@@ -57,6 +57,10 @@ namespace Tests.Core
 
             Assert.Equal(1, WBFileSystemHelper.CleanupDirectory(m_Ordner, 3, "*.log"));
             Assert.Equal(new[] { "neu.log" }, Directory.GetFiles(m_Ordner).Select(Path.GetFileName));
+            // With all files and no days the own lock file is neither deleted nor counted.
+            Datei("a.txt");
+            Assert.Equal(2, WBFileSystemHelper.CleanupDirectory(m_Ordner, 0));
+            Assert.Empty(Directory.GetFiles(m_Ordner));
 
             Datei("alt2.log", alterInTagen: 5);
             Datei("_FremdCleanupRunning.lock");
@@ -81,6 +85,15 @@ namespace Tests.Core
             var datei = Datei("d.txt", alterInTagen: 2);
 
             Assert.Equal(File.GetLastWriteTime(datei), new FileInfo(datei).GetFileDate());
+            // The date is fetched from the file again, also by a FileInfo made before the file.
+            var info = new FileInfo(datei);
+            var vorher = new FileInfo(Path.Combine(m_Ordner, "spaeter.txt"));
+            Assert.Equal(DateTime.MinValue, vorher.GetFileDate());
+            Assert.Equal(File.GetLastWriteTime(Datei("spaeter.txt")), vorher.GetFileDate());
+            File.SetLastWriteTime(datei, new DateTime(2020, 1, 2, 3, 4, 5));
+            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), info.GetFileDate());
+            File.SetLastWriteTime(datei, new DateTime(2024, 5, 6, 7, 8, 9));
+            Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), info.GetFileDate());
             Assert.Equal(DateTime.MinValue, (datei + ".fehlt").GetFileDate());
             Assert.Equal("1.0.0.0", typeof(WBFile).Assembly.Location.GetFileVersion().FileVersion);
             Assert.Null((datei + ".fehlt").GetFileVersion());

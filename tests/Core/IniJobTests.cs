@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
 using Xunit;
@@ -76,6 +77,14 @@ namespace Tests.Core
             Assert.Equal("Auftrag", provider.GetFilter(7));
             Assert.Contains("FILTER07=Auftrag", File.ReadAllLines(Path.Combine(root, "Calsalor.INI")));
             Assert.False(provider.SetFilter(100, "x"));
+
+            // GetCalsalorProtokollAktiv reads the calsalor.ini of the server folder with the same JA/NEIN.
+            var serverIni = Path.Combine(root, "server", "calsalor.ini");
+            File.WriteAllText(serverIni, "[PROTOKOLL]\nAUSGEBEN=JA\nFILTER01=Kunde\n");
+            Assert.True(WBFileSystemHelper.GetCalsalorProtokollAktiv(out var filter));
+            Assert.Equal(new List<string> { "Kunde" }, filter);
+            File.WriteAllText(serverIni, "[PROTOKOLL]\nAUSGEBEN=NEIN\n");
+            Assert.False(WBFileSystemHelper.GetCalsalorProtokollAktiv(out _));
         }
 
         [Fact]
@@ -99,15 +108,38 @@ namespace Tests.Core
             Assert.False(provider.SaveSServiceSetting(SServiceIniSectionEnum.Standard, SServiceIniSettingEnum.IpIntern, "x", 2));
             Assert.True(provider.SServiceIniValid());
             Assert.False(provider.SServiceIniValid(3));
+
+            // Company 3's folder is missing, so its saves fail; the warnings name company 3's files.
+            var protokoll = new DefaultProtocolProvider();
+            var vorher = CoreProtocolProvider.Provider;
+            CoreProtocolProvider.Provider = protokoll;
+            try
+            {
+                Assert.False(provider.SaveSServiceSetting(SServiceIniSectionEnum.Dispatcher, SServiceIniSettingEnum.PortIntern, "4711", 3));
+                Assert.False(provider.SaveSServiceLogSetting(SServiceIniSectionEnum.Dispatcher, SServiceIniSettingEnum.Timestamp, "x", 3));
+            }
+            finally
+            {
+                CoreProtocolProvider.Provider = vorher;
+            }
+
+            var warnungen = protokoll.LogQueue.Where(e => e.Level == ProtocolLevel.Warning).Select(e => e.GetMessage()).ToList();
+            Assert.Contains(root + "/firma3/sservice.ini,", warnungen[0]);
+            Assert.Contains(root + "/firma3/sservice.log,", warnungen[1]);
+
+            // The folder and file are found in any casing, as pfad.ini is.
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(root, "FIRMA3")).FullName, "SSERVICE.INI"), "[STANDARD]\nipintern=3.3.3.3\n");
+            Assert.True(provider.SServiceIniValid(3));
+            Assert.Equal("3.3.3.3", provider.GetSServiceSetting(SServiceIniSectionEnum.Standard, SServiceIniSettingEnum.IpIntern, 3));
         }
 
         [Fact]
         public void CleanupAllInis_RaeumtDieDreiDateienAuf()
         {
-            var root = Anlegen("[STANDARD]\nipintern = 1.2.3.4\nipintern=9.9.9.9\n\nfragen=\n[STANDARD]\nportintern=80\n[CLS]\n");
+            var root = Anlegen("[A]\n;x\n[STANDARD]\nipintern = 1.2.3.4\nipintern=9.9.9.9\n\nfragen=\n[STANDARD]\nportintern=80\n[CLS]\n");
 
             Assert.True(CalsalorIniProvider.Instanz.CleanupAllInis());
-            Assert.Equal(new[] { "[STANDARD]", "ipintern=1.2.3.4", "portintern=80" },
+            Assert.Equal(new[] { "[A]", ";x", "", "[STANDARD]", "ipintern=1.2.3.4", "portintern=80" },
                          File.ReadAllLines(Path.Combine(root, "firma1", "sservice.ini")));
             Assert.False(CalsalorIniProvider.Instanz.CleanupAllInis(3));
         }
@@ -120,9 +152,10 @@ namespace Tests.Core
             var sicherung = Path.Combine(root, "firma1", "sservice.bak");
             Assert.Equal(SService, File.ReadAllText(sicherung));
 
-            File.AppendAllText(ini, "[CLS]\nipintern=10.0.0.6\n");
+            File.AppendAllText(ini, "# Kommentar\n[CLS]\nipintern=10.0.0.6\n");
             CalsalorIniProvider.SetProvider(root);
             var gut = File.ReadAllText(ini);
+            Assert.Equal(SService + "# Kommentar\n[CLS]\nipintern=10.0.0.6\n", gut);
             Assert.Equal(gut, File.ReadAllText(sicherung));
 
             File.WriteAllText(ini, "\0\0kaputt");
@@ -144,6 +177,8 @@ namespace Tests.Core
                 Assert.False(CalsalorIniProvider.Instanz.CalsalorIniValid);
                 Assert.Equal("", CalsalorIniProvider.Instanz.GetServerpfad(PfadIniSectionEnum.Dwbdaten));
                 CalsalorIniProvider.SetProvider(false);
+                typeof(CalsalorIniProvider).GetField("m_Instanz", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                Assert.False(CalsalorIniProvider.Instanz.CalsalorIniValid);
             }
             finally
             {
@@ -151,7 +186,7 @@ namespace Tests.Core
             }
 
             var meldungen = protokoll.LogQueue.Where(e => e.GetMessage().Contains("'CALSALOR.INI' ist nicht")).ToList();
-            Assert.Equal(new[] { ProtocolLevel.Error, ProtocolLevel.Warning }, meldungen.Select(e => e.Level).ToArray());
+            Assert.Equal(new[] { ProtocolLevel.Error, ProtocolLevel.Warning, ProtocolLevel.Error }, meldungen.Select(e => e.Level).ToArray());
             Assert.Contains(leer, meldungen[0].GetMessage());
         }
 
