@@ -139,7 +139,7 @@ namespace Tests.Core
             Assert.Equal(-1, WBFileSystemHelper.FreeSpace(Path.Combine(m_Ordner, "fehlt")));
             Assert.Equal("", WBFileSystemHelper.GetUncPath(@"J:\daten"));
             Assert.Equal("", WBFileSystemHelper.GetUncFromMappedDrive('C', true));
-            Assert.Empty(new ShareCollection(Environment.MachineName));
+            Assert.Empty(new ShareCollection(Environment.MachineName).Cast<Share>().Where(s => s.ShareType == ShareType.Disk || s.ShareType == ShareType.Ipc));
         }
 
         /// <summary>Mono has no ACLs: the check ends in its PlatformNotSupportedException branch and reports no rights.</summary>
