@@ -209,6 +209,79 @@ namespace Tests.Core
             public string Datum { get; set; }
         }
 
+        [Version(ConverterFormatEnum.Text, 1, "Lücke", 1252)]
+        public class Luecke : ConvertableDatensatz
+        {
+            [TextDatentyp(1, 1, QuelleDatentypEnum.String, textlaenge: 10)]
+            public string Name { get; set; }
+
+            [TextDatentyp(1, 2, QuelleDatentypEnum.String, textlaenge: 5, startposition: 12)]
+            public string Ort { get; set; }
+        }
+
+        [Version(ConverterFormatEnum.Text, 1, "Wiederholung", 1252)]
+        public class Wiederholung : ConvertableDatensatz
+        {
+            [TextDatentyp(1, 1, QuelleDatentypEnum.String, textlaenge: 6)]
+            public string Name { get; set; }
+
+            [TextDatentyp(1, 2, QuelleDatentypEnum.Ganzzahl, vorkommastellen: 5, kardinalitaet: 3)]
+            public List<long> Werte { get; set; }
+        }
+
+        [Theory]
+        [InlineData(typeof(Luecke), 17)]
+        [InlineData(typeof(Wiederholung), 21)]
+        public void SatzlaengeReichtBisZumEndeDesLetztenFeldes(Type typ, int laenge)
+        {
+            Assert.Equal(laenge, ConvertableDatensatzMethods.GetDatensatzLaenge(typ, new QuelleVersionKey(ConverterFormatEnum.Text, 1)));
+        }
+
+        [Version(ConverterFormatEnum.Text, 1, "Sonder", 1252)]
+        [Version(ConverterFormatEnum.Isam, 1, "ISAM alt", 1252)]
+        [Version(ConverterFormatEnum.Isam, 2, "ISAM neu", 1252)]
+        public class Sondersatz : ConvertableDatensatz
+        {
+            public decimal? Rabatt { get; set; }
+
+            [TextDatentyp(1, 1, QuelleDatentypEnum.Ganzzahl, vorkommastellen: 8, dateTimeFormat: "ddMMyyyy")]
+            public long DatumZahl { get; set; }
+        }
+
+        [Fact]
+        public void NullbareWerteDatumsZahlenUndIsamVersionen()
+        {
+            var satz = new Sondersatz { Version = new QuelleVersionKey(ConverterFormatEnum.Text, 1) };
+            PropertyInfo rabatt = typeof(Sondersatz).GetProperty(nameof(Sondersatz.Rabatt));
+            Assert.True(satz.SetValue(rabatt, 2.5m));
+            Assert.Equal(2.5m, satz.Rabatt);
+            Assert.Equal(2.5m, satz.GetValue(rabatt));
+
+            var datum = new DateTime(2019, 5, 4);
+            Assert.Equal(datum, satz.ShadowToDateTime(4052019L, d => d.DatumZahl));
+            Assert.Equal(datum, satz.ShadowToDateTime(satz.DateTimeToShadowLong(datum, d => d.DatumZahl), d => d.DatumZahl));
+
+            Assert.Equal(new[] { 1, 2 }, typeof(Sondersatz).GetVersions(ConverterFormatEnum.Isam).Select(v => v.Version).OrderBy(v => v));
+            Assert.Equal(1, typeof(Sondersatz).GetVersion(ConverterFormatEnum.Isam, 1).Version);
+            Assert.Equal(2, typeof(Sondersatz).GetCurrentVersion(ConverterFormatEnum.Isam).Version);
+        }
+
+        [Theory]
+        [InlineData(false, "1234.56", "1234.56")]
+        [InlineData(false, "-12.50", "-012.50")]
+        [InlineData(false, "-3.75", "-003.75")]
+        [InlineData(true, "7.255", "7,255")]
+        [InlineData(true, "0.0125", "0,0125")]
+        public void DezimalzahlWirdOhneGruppierungUndRundungGeschrieben(bool csv, string wert, string gespeichert)
+        {
+            QuelleVersionKey version = csv ? Fahrzeugsatz.Csv : Fahrzeugsatz.Festlaenge;
+            decimal zahl = decimal.Parse(wert, System.Globalization.CultureInfo.InvariantCulture);
+            System.Globalization.CultureInfo kultur = typeof(Fahrzeugsatz).GetCultureInfo(version);
+            string text = ConvertableDatensatzMethods.GetFormattedDezimalzahl(ConvertableDatensatzMethods.GetFelderReihenfolge<Fahrzeugsatz>(version)[3], zahl, kultur);
+            Assert.Equal(gespeichert, text);
+            Assert.Equal(zahl, text.ToDecimal(kultur));
+        }
+
         [Theory]
         [InlineData(typeof(ZahlAlsText), "Feld Nummer: Quell-Datentyp String gemappt auf Ziel-Datentyp System.Int32")]
         [InlineData(typeof(DatumZuKurz), "Feld Datum: DateTimeFormat mit Länge 8 gemappt auf kürzeres Textfeld der Länge 6")]

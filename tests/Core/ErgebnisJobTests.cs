@@ -1,4 +1,5 @@
 using System;
+using OBDATEC.Core.Events;
 using OBDATEC.Core.Interfaces;
 using OBDATEC.Core.Objekte;
 using Xunit;
@@ -32,6 +33,14 @@ namespace Tests.Core
                          ergebnis.GetFehlertext());
             Assert.Equal("Preis fehlt", ergebnis.GetWarnungstext());
             Assert.Equal("gespeichert", ergebnis.GetText(true));
+        }
+
+        [Fact]
+        public void LebenszeichenIstNichtFertig()
+        {
+            ReportProgressEventArgs lebenszeichen = ReportProgressEventArgs.ReportProgressAlive(5);
+            Assert.False(lebenszeichen.Fertig);
+            Assert.Equal(0M, lebenszeichen.Prozent);
         }
     }
 }

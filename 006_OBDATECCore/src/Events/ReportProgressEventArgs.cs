@@ -22,11 +22,11 @@ namespace OBDATEC.Core.Events
         }
 
         /// <summary>
-        /// Gesamt is 0 while Fertig is true, so Prozent reads 100 here, not a partial value.
+        /// Gesamt is 0 and Fertig is false, so Prozent reads 0 here; an alive report is not finished.
         /// </summary>
         public static ReportProgressEventArgs ReportProgressAlive(int erledigt = 0)
         {
-            return new ReportProgressEventArgs(true, false, erledigt, 0);
+            return new ReportProgressEventArgs(false, false, erledigt, 0);
         }
 
         public ReportProgressEventArgs(int erledigt, int gesamt) : this(false, false, erledigt, gesamt)

@@ -372,10 +372,9 @@ namespace OBDATEC.Core.Objekte
                         int laenge = quellePropertyInfo.QuelleDatentyp.GetGesamtLaenge();
 
                         gesamtLaenge += laenge;
-                        // The record length is the sum of the field lengths, not the end of the
-                        // last field. When explicit start positions leave gaps or overlaps, the
-                        // two values differ.
-                        datensatzLaenge += laenge;
+                        // The record length is the furthest field end, so gaps left by explicit
+                        // start positions count and overlaps do not count twice.
+                        datensatzLaenge = Math.Max(datensatzLaenge, gesamtLaenge);
 
                         convertablePropertys.Add(currentAttribute.Order, newPropertyInfoItem);
                     }
@@ -452,7 +451,7 @@ namespace OBDATEC.Core.Objekte
 
         /// <summary>
         /// Returns null for a null nullable property. Otherwise the value goes through
-        /// Convert.ChangeType to the declared property type.
+        /// Convert.ChangeType to the declared property type, or to its underlying type when nullable.
         /// </summary>
         public static object GetValue<T>(this T datensatz, PropertyInfo propertyInfo)
             where T : class, IConvertableDatensatzBase
@@ -467,7 +466,7 @@ namespace OBDATEC.Core.Objekte
             }
             else
             {
-                result = Convert.ChangeType(getValue, propertyInfo.PropertyType);
+                result = Convert.ChangeType(getValue, Nullable.GetUnderlyingType(propertyInfo.PropertyType) ?? propertyInfo.PropertyType);
             }
 
             return result;
@@ -491,11 +490,11 @@ namespace OBDATEC.Core.Objekte
                 dynamic convertedValue = null;
                 dynamic dynamicValue = value;
 
-                // For nullable target types, and for null values, convertedValue stays null. So
-                // assigning a non-null value to a nullable property sets it to null.
-                if (dynamicValue != null && Nullable.GetUnderlyingType(propertyInfo.PropertyType) == null)
+                // For null values convertedValue stays null. Nullable target types convert to
+                // their underlying type.
+                if (dynamicValue != null)
                 {
-                    convertedValue = Convert.ChangeType(dynamicValue, propertyInfo.PropertyType);
+                    convertedValue = Convert.ChangeType(dynamicValue, Nullable.GetUnderlyingType(propertyInfo.PropertyType) ?? propertyInfo.PropertyType);
                 }
 
                 try
@@ -573,9 +572,8 @@ namespace OBDATEC.Core.Objekte
 
         public static List<VersionAttribute> GetVersions(this Type type, ConverterFormatEnum converterFormat)
         {
-            // Calls GetVersions with inclIsam false, so asking for ConverterFormatEnum.Isam always
-            // returns an empty list.
-            return type.GetVersions().Where(v => v.ConverterFormat == converterFormat).ToList();
+            // Isam versions are included, so that ConverterFormatEnum.Isam finds them as well.
+            return type.GetVersions(true).Where(v => v.ConverterFormat == converterFormat).ToList();
         }
 
         #endregion
@@ -730,17 +728,20 @@ namespace OBDATEC.Core.Objekte
         {
             var textDatentypAttribute = convertablePropertyInfo.QuelleDatentyp as ITextDatentypAttribute;
 
-            var nachkommastellen = textDatentypAttribute != null ? textDatentypAttribute.Nachkommastellen.ToString() : string.Empty;
-            // The total width counts digits only. The separators and group marks produced by N
-            // formatting use up part of that width, so the zero padding can fall short of it.
+            // Without digit counts all fractional digits of the value are kept, at least as many
+            // as the culture's default.
+            var nachkommastellen = textDatentypAttribute != null ? textDatentypAttribute.Nachkommastellen.ToString() : Math.Max(cultureInfo.NumberFormat.NumberDecimalDigits, (decimal.GetBits(dezimalzahl)[3] >> 16) & 0xFF).ToString();
+            // The total width counts digits only. The decimal separator uses up part of that
+            // width, so the zero padding can fall short of it.
             var length = textDatentypAttribute?.Vorkommastellen + textDatentypAttribute?.Nachkommastellen ?? dezimalzahl.ToString(cultureInfo).Length;
 
-            var format = @"{0:N" + nachkommastellen + "}";
+            var format = @"{0:F" + nachkommastellen + "}";
 
             // With 2 fractional digits and an invariant culture, 12.5 becomes "12.50", which is
-            // then left-padded with '0' up to the digit count. The "N" format also adds group
-            // separators for large values.
-            return string.Format(cultureInfo, format, dezimalzahl).PadLeft(length, '0');
+            // then left-padded with '0' up to the digit count. A minus sign stays in front of the
+            // padding, so -12.5 becomes "-012.50".
+            string vorzeichen = dezimalzahl < 0 ? cultureInfo.NumberFormat.NegativeSign : string.Empty;
+            return vorzeichen + string.Format(cultureInfo, format, Math.Abs(dezimalzahl)).PadLeft(length - vorzeichen.Length, '0');
         }
 
         #endregion
@@ -750,10 +751,11 @@ namespace OBDATEC.Core.Objekte
         public static DateTime ShadowToDateTime<T>(this T datensatz, long value, Expression<Func<T, object>> getShadowExpression)
             where T : class, IConvertableDatensatzBase
         {
-            // 0 stands for "no date" and maps to DateTime.MinValue.
+            // 0 stands for "no date" and maps to DateTime.MinValue. Leading zeros are padded back
+            // up to the length of the date format.
             return value == 0
                 ? DateTime.MinValue
-                : ShadowToDateTime(datensatz, value.ToString(CultureInfo.InvariantCulture), getShadowExpression);
+                : ShadowToDateTime(datensatz, value.ToString(CultureInfo.InvariantCulture).PadLeft(GetConvertablePropertyInfo<T>(datensatz.Version, getShadowExpression.GetMemberName())?.QuelleDatentyp.DateTimeFormat.Length ?? 0, '0'), getShadowExpression);
         }
 
         #endregion
@@ -952,18 +954,19 @@ namespace OBDATEC.Core.Objekte
                     throw new ArgumentOutOfRangeException();
             }
 
-            if (mappingNotAllowed)
+            var kardinalitaet = quellePropertyInfo.QuelleDatentyp as IKardinalitaet;
+
+            // For a repeated field only a failed text check throws here; its target type is
+            // checked against the List types below.
+            if (mappingNotAllowed && (!string.IsNullOrEmpty(mappingNotAllowedMesssage) || !(kardinalitaet?.Kardinalitaet > 0)))
             {
                 throw new Exception(string.IsNullOrEmpty(mappingNotAllowedMesssage)
                     ? string.Format("Feld {2}: Quell-Datentyp {0} gemappt auf Ziel-Datentyp {1}", quellePropertyInfo.QuelleDatentyp.QuelleDatentyp, zieldatentyp, quellePropertyInfo.PropertyInfo.Name)
                     : mappingNotAllowedMesssage);
             }
 
-            var kardinalitaet = quellePropertyInfo.QuelleDatentyp as IKardinalitaet;
-
-            // A cardinality above 0 means a repeated field. At this point the scalar checks above
-            // have already run, so any List target has already been rejected there, and only a
-            // plain string passes both checks.
+            // A cardinality above 0 means a repeated field, mapped on a List of the scalar type
+            // (or a plain string for text).
             if (kardinalitaet != null && kardinalitaet.Kardinalitaet > 0)
             {
                 switch (quellePropertyInfo.QuelleDatentyp.QuelleDatentyp)
