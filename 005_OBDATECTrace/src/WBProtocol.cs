@@ -108,8 +108,7 @@ namespace OBDATEC.Trace
                     break;
 
                 case ProtocolLevel.Warning:
-                // Performance shares the Warn threshold, but WriteLog never writes a Performance
-                // entry itself.
+                // Performance shares the Warn threshold.
                 case ProtocolLevel.Performance:
                     result = log4net.Core.Level.Warn;
                     break;
@@ -440,6 +439,7 @@ namespace OBDATEC.Trace
                     return log.IsInfoEnabled;
                 }
                 case ProtocolLevel.Warning:
+                case ProtocolLevel.Performance:
                 {
                     var log = log4net.LogManager.GetLogger(WBProtocolConfig.BaseLoggerName);
 
@@ -459,8 +459,7 @@ namespace OBDATEC.Trace
                 }
             }
 
-            // Performance and unknown levels are never enabled here, so Performance entries are
-            // dropped before WriteLog.
+            // Unknown levels are never enabled here.
             return false;
         }
 
@@ -532,8 +531,8 @@ namespace OBDATEC.Trace
                     message += " (" + exception.GetType().Name + ", Text: " + exception.Message + ", Stacktrace: " + stacktrace + ")";
                 }
 
-                // Additional outputs receive every entry before the level switch, including Off
-                // and Performance.
+                // Additional outputs receive every entry before the level switch, including
+                // Performance.
                 foreach (var output in AdditionalLogOutput)
                 {
                     output.Log(logLevel, message, exception);
@@ -576,6 +575,7 @@ namespace OBDATEC.Trace
                         break;
 
                     case ProtocolLevel.Warning:
+                    case ProtocolLevel.Performance:
                         LoggerLog(message, exception, includeInnerExceptions, log.Warn);
                         break;
 
@@ -588,9 +588,6 @@ namespace OBDATEC.Trace
                         break;
 
                     case ProtocolLevel.Off:
-                        break;
-
-                    case ProtocolLevel.Performance:
                         break;
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -7,6 +8,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
+using OBDATEC.Core.Interfaces;
 using OBDATEC.Core.XML;
 using OBDATEC.Trace;
 using OBDATEC.Trace.Protocol;
@@ -66,10 +68,14 @@ namespace Tests.Trace
             return datei;
         }
 
-        private static void Zentral(ProtocolLevel level, string server = null)
+        private static void Zentral(ProtocolLevel level, string server = null, int standard = 14, int eigene = 3, int? andere = null)
         {
-            var datei = new LoggingConfigurationFile {DefaultLoescheLogNachXTagen = 14};
-            datei.Konfigurationen.Add(new LoggingConfiguration(Logger, level) {LoescheLogNachXTagen = 3});
+            var datei = new LoggingConfigurationFile {DefaultLoescheLogNachXTagen = standard};
+            datei.Konfigurationen.Add(new LoggingConfiguration(Logger, level) {LoescheLogNachXTagen = eigene});
+            if (andere.HasValue)
+            {
+                datei.Konfigurationen.Add(new LoggingConfiguration("Andere", level) {LoescheLogNachXTagen = andere});
+            }
             if (server != null)
             {
                 datei.ToXmlFile(new FileInfo(Path.Combine(server, "log.config")));
@@ -81,9 +87,9 @@ namespace Tests.Trace
         }
 
         /// <summary>Writes the central log.config and waits until the watcher has configured logging anew.</summary>
-        private static void ZentralUndWarten(ProtocolLevel level, Level erwartet)
+        private static void ZentralUndWarten(ProtocolLevel level, Level erwartet, int standard = 14, int eigene = 3, int? andere = null)
         {
-            Zentral(level);
+            Zentral(level, null, standard, eigene, andere);
             var logger = (log4net.Repository.Hierarchy.Logger)log4net.LogManager.GetLogger(Logger).Logger;
             for (var i = 0; i < 100 && logger.Level != erwartet; i++)
             {
@@ -179,6 +185,105 @@ namespace Tests.Trace
             Assert.EndsWith("| \"InnerException (ArgumentException, Text: innen)\"", zeilen[mit + 1]);
             var ohne = zeilen.FindIndex(z => z.Contains("ohne " + id));
             Assert.DoesNotContain("InnerException", zeilen[ohne + 1]);
+        }
+
+        private class Ausgabe : IAdditionalLogOutput
+        {
+            public readonly List<string> Meldungen = new List<string>();
+            public void Log(ProtocolLevel logLevel, string message, Exception exception) => Meldungen.Add(message);
+            public void FlushLog() { }
+        }
+
+        [Fact]
+        public void PerformanceHatDieWarnSchwelle()
+        {
+            var id = Guid.NewGuid().ToString();
+            var ausgabe = new Ausgabe();
+            WBProtocol.AdditionalLogOutput.Add(ausgabe);
+            try
+            {
+                WBProtocol.SetLogLevel(ProtocolLevel.Warning);
+                WBProtocol.LogPerformance(ProtocolLevel.Performance, () => "warnung " + id);
+                WBProtocol.SetLogLevel(ProtocolLevel.Error);
+                WBProtocol.LogPerformance(ProtocolLevel.Performance, () => "fehler " + id);
+            }
+            finally
+            {
+                WBProtocol.AdditionalLogOutput.Remove(ausgabe);
+                WBProtocol.SetLogLevel(ProtocolLevel.DEBUG);
+            }
+
+            Assert.Equal(new[] {$"(P) warnung {id}"}, ausgabe.Meldungen.Where(m => m.Contains(id)));
+            var spalten = Spalten("warnung " + id);
+            Assert.Equal(new[] {"WARN", $"\"(P) warnung {id}\""}, new[] {spalten[4], spalten[9]});
+            Assert.DoesNotContain(Zeilen(), z => z.Contains("fehler " + id));
+        }
+
+        [Fact]
+        public void MaxAufbewahrungsdauerIstDerHoechsteKonfigurierteWert()
+        {
+            try
+            {
+                ZentralUndWarten(ProtocolLevel.ERROR, Level.Error, 7, 3, 10);
+                Assert.Equal(10, LogConfigProvider.Instanz.GetMaxAufbewahrungsdauer());
+
+                // nothing configured: the local LoescheLogNachXTagen (unset here, so 14)
+                ZentralUndWarten(ProtocolLevel.INFO, Level.Info, -1, -1);
+                Assert.Equal(14, LogConfigProvider.Instanz.GetMaxAufbewahrungsdauer());
+            }
+            finally
+            {
+                ZentralUndWarten(ProtocolLevel.DEBUG, Level.Fine);
+            }
+        }
+
+        [Fact]
+        public void RelativesLogVerzeichnisNurEinmal()
+        {
+            var relativ = "trace-relativ-" + Guid.NewGuid().ToString("N");
+            var name = Path.GetFileName(Logdatei);
+            Environment.SetEnvironmentVariable("OBDATEC_TRACE_TESTS", relativ);
+            try
+            {
+                WBProtocolConfig.ConfigureLogging(Logger, false, "Sub");
+                Assert.Equal(new[] {Path.GetFullPath(Path.Combine(relativ, $"{DateTime.Today:yyyy-MM-dd}", name))},
+                             Directory.GetFiles(relativ, "*.log", SearchOption.AllDirectories).Select(Path.GetFullPath));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("OBDATEC_TRACE_TESTS", LogDir);
+                WBProtocolConfig.ConfigureLogging(Logger, false, "Sub");
+                Directory.Delete(relativ, true);
+            }
+        }
+
+        [Fact]
+        public void Log4NetAusnahmeBloeckeInEigenenZeilen()
+        {
+            Exception ausnahme;
+            try
+            {
+                try
+                {
+                    throw new ArgumentException("innen");
+                }
+                catch (Exception e)
+                {
+                    throw new InvalidOperationException("aussen", e);
+                }
+            }
+            catch (Exception e)
+            {
+                ausnahme = e;
+            }
+
+            var id = Guid.NewGuid().ToString();
+            log4net.LogManager.GetLogger(Logger).Error("log4net " + id, ausnahme);
+            WBProtocol.Log(ProtocolLevel.Error, () => "danach " + id);
+
+            var zeilen = Zeilen().ToList();
+            var bloecke = zeilen.Skip(zeilen.FindIndex(z => z.Contains("log4net " + id))).TakeWhile(z => !z.Contains("danach " + id));
+            Assert.Equal(2, bloecke.Count(z => z == "Exception aufgetreten:"));
         }
 
         [Fact]

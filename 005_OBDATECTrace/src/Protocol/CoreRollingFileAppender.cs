@@ -46,8 +46,8 @@ namespace OBDATEC.Trace.Protocol
                 if (fileInfo.Directory != null)
                 {
                     var logDirectory = fileInfo.Directory.FullName;
-                    // Combines the file's own directory with the configured file name.
-                    File = WBPath.Combine(logDirectory, File);
+                    // Combines the file's own full directory with the file's name only.
+                    File = WBPath.Combine(logDirectory, fileInfo.Name);
                 }
             }
 

@@ -28,6 +28,12 @@ namespace OBDATEC.Trace.Protocol
                 RenderException(ex, writer);
 
                 ex = ex.InnerException;
+
+                // The next exception's block starts on its own line.
+                if (ex != null)
+                {
+                    writer.WriteLine();
+                }
             }
         }
 
@@ -57,7 +63,8 @@ namespace OBDATEC.Trace.Protocol
             writer.WriteLine("Meldung: {0}", ex.Message.Replace('\"', '\''));
             writer.WriteLine("Source: {0}", ex.Source);
             writer.WriteLine("TargetSite: {0}", ex.TargetSite);
-            // No newline after the stack trace, so the next exception's block follows directly.
+            // No newline after the stack trace: log4net ends the exception text itself, and
+            // RenderObject starts each inner exception's block on a new line.
             writer.Write("StackTrace: {0}", ex.StackTrace);
         }
 

@@ -158,9 +158,9 @@ namespace OBDATEC.Trace.Protocol {
 
     /// <returns>Gibt den aktuell höchsten Wert von Löschen prozess nach x Tagen zurück</returns>
     public int GetMaxAufbewahrungsdauer() {
-      // Starts at 14, so the result is never below 14 even if every configured value is smaller;
-      // -1 entries never raise it.
-      int aufbewahrungsdauer = 14;
+      // Starts at -1, so -1 entries never raise it; without any configured value the local
+      // setting with 14 days applies.
+      int aufbewahrungsdauer = -1;
       LogConfigLesen();
       if (m_LoggingConfiguration != null) {
         if (m_LoggingConfiguration.DefaultLoescheLogNachXTagen.HasValue) {
@@ -175,6 +175,9 @@ namespace OBDATEC.Trace.Protocol {
             }
           }
         }
+      }
+      if (aufbewahrungsdauer < 0) {
+        aufbewahrungsdauer = LogSettings.GetLoescheLogNachTagen(14);
       }
       return aufbewahrungsdauer;
     }
