@@ -45,10 +45,12 @@ namespace Tests.DortaNo
         private static object Feld(object service, string name) =>
             typeof(BodiServiceBase).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(service);
 
-        [Fact]
-        public void ZeitstempelKommtZumSlotDerStundeNieInDerVergangenheit()
+        [Theory]
+        [InlineData(10, 20, 30, 2370)]
+        [InlineData(11, 0, 0, 3600)]   // exactly on the slot: the next hour's slot, not a wait of 0
+        public void ZeitstempelKommtZumSlotDerStundeNieInDerVergangenheit(int stunde, int minute, int sekunde, int warteSekunden)
         {
-            DateTimeProvider.Provider = new FesteZeit(new DateTime(2026, 12, 13, 10, 20, 30));
+            DateTimeProvider.Provider = new FesteZeit(new DateTime(2026, 12, 13, stunde, minute, sekunde));
             try
             {
                 var aktionen = 0;
@@ -57,8 +59,8 @@ namespace Tests.DortaNo
                 for (var i = 0; i < 50 && (timer = (Timer) Feld(service, "m_TimestampTimer")) == null; i++) Thread.Sleep(100);
 
                 Assert.NotNull(timer);
-                // SymerioECommerce is the only member, value 0: its slot is the full hour, so 11:00:00.
-                Assert.Equal(new TimeSpan(0, 39, 30).TotalMilliseconds, timer.Interval);
+                // SymerioECommerce is the only member, value 0: its slot is the full hour, so 11:00:00 (12:00:00).
+                Assert.Equal(TimeSpan.FromSeconds(warteSekunden).TotalMilliseconds, timer.Interval);
                 Assert.Equal("Init;", service.Aufrufe);
 
                 // Each tick runs the additional action; from then on the ticks are an hour apart.

@@ -172,9 +172,9 @@ namespace Bodi.DortaNo.Services
             var serviceInterval = (int) ServiceEnum * defaultInterval;
             var now = DateTimeProvider.Now();
             var writeTimestamp = new DateTime(now.Year, now.Month, now.Day, now.Hour, 0, 0).AddSeconds(serviceInterval);
-            // If this hour's slot has already passed, the first entry is pushed to the same slot
-            // in the next hour. So the wait is never negative.
-            if (writeTimestamp < now) { writeTimestamp = writeTimestamp.AddHours(1); }
+            // If this hour's slot has already passed or is now, the first entry is pushed to the
+            // same slot in the next hour. So the wait is never zero or negative.
+            if (writeTimestamp <= now) { writeTimestamp = writeTimestamp.AddHours(1); }
             WBProtocol.Log(ProtocolLevel.Debug, () => $"Aktueller Zeitstempel wird stündlich ab '{writeTimestamp.TimeOfDay}' geschrieben, s. Log '{Service} aktiv.'.");
             var waitTime = writeTimestamp.Subtract(DateTimeProvider.Now()).TotalMilliseconds;
             m_TimestampTimer = new Timer(waitTime);
