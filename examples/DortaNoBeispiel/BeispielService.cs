@@ -10,9 +10,13 @@ namespace Bodi.DortaNo.Beispiel
     /// </summary>
     public class BeispielService : BodiServiceBase
     {
-        public BeispielService() : base(null, nameof(ServiceEnum.SymerioECommerce),
-            () => WBProtocol.Log(ProtocolLevel.Info, () => "Zusätzliche Aktion zum Zeitstempel."))
+        public BeispielService() : base(null, nameof(ServiceEnum.SymerioECommerce), ZusaetzlicheAktion)
         {
+        }
+
+        private static void ZusaetzlicheAktion()
+        {
+            WBProtocol.Log(ProtocolLevel.Info, () => "Zusätzliche Aktion zum Zeitstempel.");
         }
 
         protected override ServiceEnum ServiceEnum => ServiceEnum.SymerioECommerce;
