@@ -250,7 +250,7 @@ namespace OBDATEC.Core
             {
                 // Flag enums accept any number, so combinations such as 5 that are not declared as
                 // one member still convert; other enums accept only defined values.
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), value);
+                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
                 // The number is converted back through its text because Enum.TryParse on a number
                 // always gives T, even for undefined values; the check above stops that.
                 if (b && Enum.TryParse(value.ToString(), out T outEnum))
@@ -273,7 +273,7 @@ namespace OBDATEC.Core
 
             if (typeof(T).IsEnum)
             {
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), value);
+                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
                 if (b && Enum.TryParse(value.ToString(), out T outEnum))
                     retval = outEnum;
             }
@@ -294,7 +294,7 @@ namespace OBDATEC.Core
 
             if (typeof(T).IsEnum)
             {
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), value);
+                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
                 if (b && Enum.TryParse(value.ToString(), out T outEnum))
                     retval = outEnum;
             }
@@ -360,15 +360,14 @@ namespace OBDATEC.Core
                     // treated as a single name.
                     if (splitFlags && Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)))
                     {
-                        // Each part is converted on its own with splitFlags off so the call does
-                        // not recurse again; an unknown part adds the numeric value of
-                        // defaultValue, and the parts are summed, not OR-ed, so the same flag
-                        // given twice is counted twice.
+                        // Each part is converted on its own, by byKey, with splitFlags off so the
+                        // call does not recurse again; an unknown part adds the numeric value of
+                        // defaultValue, and the parts are OR-ed, so a flag given twice counts once.
                         long chaosValue = value
                             .Split(new string[] { " | " }, StringSplitOptions.RemoveEmptyEntries)
-                            .Sum(s => Convert.ToInt64(s.ToEnum<T>(defaultValue, false, false)));
+                            .Aggregate(0L, (summe, s) => summe | Convert.ToInt64(s.ToEnum<T>(defaultValue, byKey, false)));
 
-                        // A sum of zero or below counts as no match, so a flag enum whose only hit
+                        // A result of zero or below counts as no match, so a flag enum whose only hit
                         // is the zero member falls through to the later lookups.
                         if (chaosValue > 0)
                         {
@@ -419,9 +418,15 @@ namespace OBDATEC.Core
                                 enumwert = e;
                             }
                         }
-                        if (e.ToString().StringEquals(value, StringComparison.InvariantCultureIgnoreCase))
+                    }
+                    // Every name is compared, also a second name of the same value; only names of
+                    // different values make the choice ambiguous.
+                    foreach (string name in Enum.GetNames(typeof(T)))
+                    {
+                        if (name.StringEquals(value, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            bNameAlsMehrfachExistent = enumsname.HasValue;
+                            var e = (T)Enum.Parse(typeof(T), name);
+                            bNameAlsMehrfachExistent |= enumsname.HasValue && !enumsname.Value.Equals(e);
                             enumsname = e;
                         }
                     }
@@ -497,10 +502,11 @@ namespace OBDATEC.Core
         public static TimeSpan? ToTimeSpanNullable(this object wert, string format = null, CultureInfo ci = null, TimeSpanStyles styles = TimeSpanStyles.None)
         {
             TimeSpan? retval = null;
-            if (wert != null)
+            // A boxed TimeSpan is returned as it is; other objects are parsed through ToString.
+            if (wert is TimeSpan timeSpan)
+                retval = timeSpan;
+            else if (wert != null)
             {
-                // Objects are parsed through ToString; a boxed TimeSpan comes back under the
-                // default "c" layout, which "g" in the invariant culture also accepts.
                 if (TimeSpan.TryParseExact(wert.ToString(), format ?? "g", ci ?? CultureInfo.InvariantCulture, styles, out var outTimeSpan))
                     retval = outTimeSpan;
             }
@@ -531,10 +537,10 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als DateTime-Wert</returns>
         public static DateTime ToDateTime(this object wert, string format = null, CultureInfo ci = null, DateTimeStyles styles = DateTimeStyles.None, DateTime defaultWert = new DateTime())
         {
-            // null gives defaultWert without parsing.
+            // null gives defaultWert without parsing; a boxed DateTime is returned as it is.
             DateTime retval = defaultWert;
             if (wert != null)
-                retval = wert.ToString().ToDateTime(format, ci, styles, defaultWert);
+                retval = wert is DateTime datum ? datum : wert.ToString().ToDateTime(format, ci, styles, defaultWert);
             return retval;
         }
 
@@ -604,7 +610,10 @@ namespace OBDATEC.Core
         public static DateTime? ToDateTimeNullable(this object wert, string format = null, CultureInfo ci = null, DateTimeStyles styles = DateTimeStyles.None, bool minDateAsNull = false)
         {
             DateTime? retval = null;
-            if (wert != null)
+            // A boxed DateTime is returned as it is, unless minDateAsNull takes DateTime.MinValue.
+            if (wert is DateTime datum)
+                retval = minDateAsNull && datum.DateEquals(DateTime.MinValue) ? null : datum;
+            else if (wert != null)
                 retval = wert.ToString().ToDateTimeNullable(format, ci, styles, minDateAsNull);
             return retval;
         }
@@ -632,9 +641,8 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als Decimal</returns>
         public static decimal ToDecimal<T>(this T wert, CultureInfo ci = null, decimal defaultValue = 0) where T : struct
         {
-            // The value goes through ToString of the current culture and is parsed back with the
-            // separator heuristic; for double or float this can give a rounded decimal.
-            return ToDecimal(wert.ToString(), ci, defaultValue);
+            // A decimal is returned as it is; other numbers are written and read with one culture.
+            return ToDecimalNullable((object)wert, ci) ?? defaultValue;
         }
 
         /// <summary>Konvertiert den Wert in einen Decimal Datentyp</summary>
@@ -655,7 +663,7 @@ namespace OBDATEC.Core
         public static decimal ToDecimal(this object value, CultureInfo culture = null, decimal defaultValue = 0)
         {
             // null becomes empty text, which no culture accepts, so defaultValue is returned.
-            return (value ?? string.Empty).ToString().ToDecimal(culture, defaultValue);
+            return ToDecimalNullable(value, culture) ?? defaultValue;
         }
         #endregion
 
@@ -679,7 +687,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als Decimal oder null</returns>
         public static decimal? ToDecimalNullable<T>(this T wert, CultureInfo ci = null) where T : struct
         {
-            return ToDecimalNullable(wert.ToString(), ci);
+            return ToDecimalNullable((object)wert, ci);
         }
 
         /// <summary>Konvertiert den Wert in einen Decimal? Datentyp</summary>
@@ -692,6 +700,9 @@ namespace OBDATEC.Core
             // culture.
             if (value is decimal val)
                 return val;
+            // Other numbers are written and read with one culture, ci or else InvariantCulture.
+            if (value is ValueType)
+                return ToDecimalNullable(Convert.ToString(value, ci ?? CultureInfo.InvariantCulture), ci ?? CultureInfo.InvariantCulture);
             // null becomes an empty string, which every TryParseExact rejects, so the result is
             // null.
             return (value ?? string.Empty).ToString().ToDecimalNullable(ci);
@@ -750,7 +761,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als byte</returns>
         public static byte ToByte<T>(this T wert, CultureInfo ci = null, byte defaultValue = 0) where T : struct
         {
-            return ToByte(wert.ToString(), ci, defaultValue);
+            return ToByte(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
         }
 
         /// <summary>Konvertiert den Wert in einen byte Datentyp</summary>
@@ -762,7 +773,7 @@ namespace OBDATEC.Core
         {
             byte retval = defaultValue;
             if (wert != null)
-                retval = ToByte(wert.ToString(), ci, defaultValue);
+                retval = ToByte(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
             return retval;
         }
 
@@ -787,7 +798,7 @@ namespace OBDATEC.Core
         {
             byte? retval = null;
             if (wert != null)
-                retval = ToByteNullable(wert.Value.ToString(), ci);
+                retval = ToByteNullable(Convert.ToString(wert.Value, ci ?? CultureInfo.CurrentUICulture), ci);
             return retval;
         }
 
@@ -797,7 +808,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als byte oder null</returns>
         public static byte? ToByteNullable<T>(this T wert, CultureInfo ci = null) where T : struct
         {
-            return ToByteNullable(wert.ToString(), ci);
+            return ToByteNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
         }
 
         /// <summary>Konvertiert den Wert in einen byte? Datentyp</summary>
@@ -808,7 +819,7 @@ namespace OBDATEC.Core
         {
             byte? retval = null;
             if (wert != null)
-                retval = ToByteNullable(wert.ToString(), ci);
+                retval = ToByteNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
             return retval;
         }
 
@@ -853,7 +864,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als Integer</returns>
         public static int ToInt<T>(this T wert, CultureInfo ci = null, int defaultValue = 0) where T : struct
         {
-            return ToInt(wert.ToString(), ci, defaultValue);
+            return ToInt(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
         }
 
         /// <summary>Konvertiert den Wert in einen Integer Datentyp</summary>
@@ -865,7 +876,7 @@ namespace OBDATEC.Core
         {
             int retval = defaultValue;
             if (wert != null)
-                retval = ToInt(wert.ToString(), ci, defaultValue);
+                retval = ToInt(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
             return retval;
         }
 
@@ -900,7 +911,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als Integer oder null</returns>
         public static int? ToIntNullable<T>(this T wert, CultureInfo ci = null) where T : struct
         {
-            return ToIntNullable(wert.ToString(), ci);
+            return ToIntNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
         }
 
         /// <summary>Konvertiert den Wert in einen Integer? Datentyp</summary>
@@ -911,7 +922,7 @@ namespace OBDATEC.Core
         {
             int? retval = null;
             if (wert != null)
-                retval = ToIntNullable(wert.ToString(), ci);
+                retval = ToIntNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
             return retval;
         }
 
@@ -955,7 +966,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als short</returns>
         public static short ToShort<T>(this T wert, CultureInfo ci = null, short defaultValue = 0) where T : struct
         {
-            return ToShort(wert.ToString(), ci, defaultValue);
+            return ToShort(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
         }
 
         /// <summary>Konvertiert den Wert in einen short Datentyp</summary>
@@ -967,7 +978,7 @@ namespace OBDATEC.Core
         {
             short retval = defaultValue;
             if (wert != null)
-                retval = ToShort(wert.ToString(), ci, defaultValue);
+                retval = ToShort(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
             return retval;
         }
 
@@ -1002,7 +1013,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als short oder null</returns>
         public static short? ToShortNullable<T>(this T wert, CultureInfo ci = null) where T : struct
         {
-            return ToShortNullable(wert.ToString(), ci);
+            return ToShortNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
         }
 
         /// <summary>Konvertiert den Wert in einen short? Datentyp</summary>
@@ -1013,7 +1024,7 @@ namespace OBDATEC.Core
         {
             short? retval = null;
             if (wert != null)
-                retval = ToShortNullable(wert.ToString(), ci);
+                retval = ToShortNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
             return retval;
         }
 
@@ -1056,7 +1067,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als long</returns>
         public static long ToLong<T>(this T wert, CultureInfo ci = null, long defaultValue = 0) where T : struct
         {
-            return ToLong(wert.ToString(), ci, defaultValue);
+            return ToLong(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
         }
 
         /// <summary>Konvertiert den Wert in einen long Datentyp</summary>
@@ -1068,7 +1079,7 @@ namespace OBDATEC.Core
         {
             long retval = defaultValue;
             if (wert != null)
-                retval = ToLong(wert.ToString(), ci, defaultValue);
+                retval = ToLong(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci, defaultValue);
             return retval;
         }
 
@@ -1103,7 +1114,7 @@ namespace OBDATEC.Core
         /// <returns>Wert des Objektes als long oder null</returns>
         public static long? ToLongNullable<T>(this T wert, CultureInfo ci = null) where T : struct
         {
-            return ToLongNullable(wert.ToString(), ci);
+            return ToLongNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
         }
 
         /// <summary>Konvertiert den Wert in einen long? Datentyp</summary>
@@ -1114,7 +1125,7 @@ namespace OBDATEC.Core
         {
             long? retval = null;
             if (wert != null)
-                retval = ToLongNullable(wert.ToString(), ci);
+                retval = ToLongNullable(Convert.ToString(wert, ci ?? CultureInfo.CurrentUICulture), ci);
             return retval;
         }
 

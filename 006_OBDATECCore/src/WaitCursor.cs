@@ -10,6 +10,7 @@ namespace OBDATEC.Core;
 public class WaitCursor : IDisposable
 {
     private Form m_CurrentActiveForm;
+    private bool m_WaitCursorSet;
 
     // http://www.pinvoke.net/default.aspx/user32.sendmessage
     [DllImport("user32.dll")]
@@ -34,6 +35,7 @@ public class WaitCursor : IDisposable
 
             // The flag is set before the handle check, so it applies even when no form is open.
             Application.UseWaitCursor = true;
+            m_WaitCursorSet = true;
             if (activeForm is not null)
             {
                 // Invoke when required; Can't mark as required because the OpeForms list hasn't populated yet
@@ -64,9 +66,10 @@ public class WaitCursor : IDisposable
 
     public void Dispose()
     {
-        // Dispose clears the flag even on a nested instance that never set it, which ends the
-        // outer one's wait cursor.
-        Application.UseWaitCursor = false;
+        // Only the instance that set the flag clears it, so a nested instance leaves the outer
+        // one's wait cursor on.
+        if (m_WaitCursorSet)
+            Application.UseWaitCursor = false;
 
         //Ensures the attached form is never left in cursor suspension
         if (m_CurrentActiveForm is not null)

@@ -26,6 +26,8 @@ namespace Tests.Core
             Assert.True(berlin.IstArbeitstag(new DateTime(2026, 6, 4)));
 
             Assert.Equal(0.5m, bayern.ArbeitszeitAnteil(new DateTime(2026, 12, 24)));
+            // A time of day keeps the share of 24 and 31 December.
+            Assert.Equal(new[] { 0.5m, 0.5m }, new[] { bayern.ArbeitszeitAnteil(new DateTime(2026, 12, 24, 10, 0, 0)), bayern.ArbeitszeitAnteil(new DateTime(2026, 12, 31, 16, 30, 0)) });
             Assert.Equal(0m, bayern.ArbeitszeitAnteil(new DateTime(2026, 12, 25)));
             Assert.Equal(1m, bayern.ArbeitszeitAnteil(new DateTime(2026, 12, 23)));
 

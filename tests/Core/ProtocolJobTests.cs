@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using OBDATEC.Core;
 using OBDATEC.Core.Enums;
+using OBDATEC.Core.Extensions;
 using OBDATEC.Core.JSON;
 using Xunit;
 
@@ -30,6 +31,7 @@ namespace Tests.Core
                 var von = DateTime.Now;
                 Assert.Null("{\"kaputt\":".FromJson<Dictionary<string, int>>());
                 Assert.Equal(DateTime.MinValue, ((FeiertagEnum)999).GetDatum(2024));
+                ((IDisposable)null).InitialisierenVonVorlage<IDisposable>(null);
                 var bis = DateTime.Now;
 
                 var eintraege = provider.LogQueue.ToList();
@@ -43,12 +45,31 @@ namespace Tests.Core
                 // An unknown holiday is reported through Diagnostics.WBDebug.
                 var warnung = eintraege.Single(e => e.GetMessage() == "Unbekannter Feiertag: 999");
                 Assert.Equal(ProtocolLevel.Warning, warnung.Level);
+                // WBDebug entries name the code that called HaltMal or Assert.
+                Assert.Equal(new[] { "FeiertagEnumExtensions", "GetDatum" }, new[] { warnung.CallingMethodClass, warnung.CallingMethodName });
+                Assert.Equal("GenericExtensions", eintraege.Single(e => e.CallingMethodName == "InitialisierenVonVorlage").CallingMethodClass);
                 Assert.True(warnung.Zeitstempel >= fehler.Zeitstempel);
             }
             finally
             {
                 CoreProtocolProvider.Provider = vorher;
             }
+        }
+
+        /// <summary>
+        /// Application.UseWaitCursor is global too.
+        /// </summary>
+        [Fact]
+        public void VerschachtelterWaitCursorBeendetDenAeusserenNicht()
+        {
+            using (new WaitCursor(null))
+            {
+                using (new WaitCursor(null))
+                {
+                }
+                Assert.True(System.Windows.Forms.Application.UseWaitCursor);
+            }
+            Assert.False(System.Windows.Forms.Application.UseWaitCursor);
         }
     }
 }

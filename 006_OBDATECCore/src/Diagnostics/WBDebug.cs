@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using OBDATEC.Core.Enums;
 
 namespace OBDATEC.Core.Diagnostics
@@ -17,7 +18,9 @@ namespace OBDATEC.Core.Diagnostics
         /// </summary>
         public static void HaltMal(string message, ProtocolLevel level = ProtocolLevel.Warning)
         {
-            WBProtocol.Log(level, () => message);
+            // The entry names the first method outside WBDebug, that is the code that called it.
+            var methode = new StackTrace().GetFrames()?.Select(f => f.GetMethod()).FirstOrDefault(m => m?.DeclaringType?.Name != nameof(WBDebug))?.Name;
+            WBProtocol.Log(level, () => message, methode: methode ?? string.Empty);
 
             if (Debugger.IsAttached)
             {

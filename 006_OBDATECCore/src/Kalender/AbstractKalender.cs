@@ -51,15 +51,15 @@ namespace OBDATEC.Core.Kalender
                 return decimal.Zero;
             }
 
-            // DateTime.Equals compares ticks, so this matches only a date with no time of day.
-            if (datum.Equals(new DateTime(datum.Year, 12, 24)))
+            // Only the date part is compared, so a time of day does not matter.
+            if (datum.Date.Equals(new DateTime(datum.Year, 12, 24)))
             {
                 // Checked before IstFeiertag, so the configured share applies even if 24 December
                 // is in Feiertage.
                 return KalenderProvider.Instanz.ArbeitszeitanteilHeiligabend;
             }
 
-            if (datum.Equals(new DateTime(datum.Year, 12, 31)))
+            if (datum.Date.Equals(new DateTime(datum.Year, 12, 31)))
             {
                 return KalenderProvider.Instanz.ArbeitszeitanteilSilvester;
             }
