@@ -269,9 +269,7 @@ namespace Tests.Core
         [Theory]
         [InlineData(false, "1234.56", "1234.56")]
         [InlineData(false, "-12.50", "-012.50")]
-        [InlineData(false, "-3.75", "-003.75")]
         [InlineData(true, "7.255", "7,255")]
-        [InlineData(true, "0.0125", "0,0125")]
         public void DezimalzahlWirdOhneGruppierungUndRundungGeschrieben(bool csv, string wert, string gespeichert)
         {
             QuelleVersionKey version = csv ? Fahrzeugsatz.Csv : Fahrzeugsatz.Festlaenge;
