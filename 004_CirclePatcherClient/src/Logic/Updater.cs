@@ -85,14 +85,14 @@ namespace CirclePatcherClient.Logic
           steps.Add(step);
       }
 
+      steps = steps.OrderBy(s => s.CircleVersion).ThenBy(s => s.StepVersion).ToList();
       if (RepairMode)
-        return steps.OrderBy(s => s.CircleVersion).ThenBy(s => s.StepVersion).ToList();
+        return steps;
       XmlStringSettings state = LoadState();
       Version circle = new Version(state.GetItem("CircleVersion", "0.0").Value);
       Version stepVersion = new Version(state.GetItem("StepVersion", "0.0").Value);
       return steps
-        .Where(s => s.CircleVersion > circle || (s.CircleVersion == circle && s.StepVersion > stepVersion))
-        .OrderBy(s => s.CircleVersion).ThenBy(s => s.StepVersion).ToList();
+        .Where(s => s.CircleVersion > circle || (s.CircleVersion == circle && s.StepVersion > stepVersion)).ToList();
     }
 
     /// <summary>
