@@ -39,7 +39,7 @@ namespace OBDATEC.Core.JSON {
             try {
                 // Strings are parsed with CultureInfo (invariant unless a culture name was given). A
                 // null value converts to 0.
-                wert = CultureInfo == null ? Convert.ToDecimal(value) : Convert.ToDecimal(value, CultureInfo);
+                wert = Convert.ToDecimal(value, CultureInfo);
             } catch {
                 // A value that fails to convert is written as 0, so serialization never stops
                 // here.
@@ -56,7 +56,7 @@ namespace OBDATEC.Core.JSON {
             decimal wert;
             try {
                 // A JSON null reads as 0, and the same culture as for writing applies.
-                wert = CultureInfo == null ? Convert.ToDecimal(reader.Value) : Convert.ToDecimal(reader.Value, CultureInfo);
+                wert = Convert.ToDecimal(reader.Value, CultureInfo);
             } catch {
                 // An unparseable token reads as 0 rather than failing deserialization.
                 wert = 0;
