@@ -195,7 +195,9 @@ namespace OBDATEC.Core.Enums
             {
                 // "D2" pads to at least two digits but never cuts longer values, so 120 hours
                 // prints as "120".
-                var stringBuilder = new System.Text.StringBuilder(string.Format("{0:D2}", hourGetter(t)));
+                var negativ = t < System.TimeSpan.Zero;
+                t = t.Duration();
+                var stringBuilder = new System.Text.StringBuilder(string.Format("{0}{1:D2}", negativ ? "-" : string.Empty, hourGetter(t)));
 
                 if (mitMinuten)
                 {
