@@ -34,7 +34,11 @@ namespace OBDATEC.Core.Enums
             string result = schluessel;
             try
             {
-                result = string.Format(schluessel, firma);
+                int firmaNr;
+                if (int.TryParse(firma, out firmaNr))
+                    result = string.Format(schluessel, firmaNr);
+                else
+                    result = string.Format(schluessel, firma);
             }
             catch { }
 
