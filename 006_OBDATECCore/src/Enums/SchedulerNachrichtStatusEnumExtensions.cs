@@ -24,9 +24,11 @@ namespace OBDATEC.Core.Enums
 				// comparison behaviour is that of StringEquals.
 				var enu = Enum.GetValues(typeof(SchedulerNachrichtStatusEnum))
 									.Cast<SchedulerNachrichtStatusEnum>()
-									.FirstOrDefault(s => s.GetDescription(true).StringEquals(key));
-				// A match on Unbekannt itself, or no match at all (FirstOrDefault yields the
-				// default value), both give Unbekannt.
+									.Where(s => s.GetDescription(true).StringEquals(key))
+									.DefaultIfEmpty(SchedulerNachrichtStatusEnum.Unbekannt)
+									.First();
+				// A match on Unbekannt itself, or no match at all (DefaultIfEmpty yields
+				// Unbekannt), both give Unbekannt.
 				if (enu != SchedulerNachrichtStatusEnum.Unbekannt)
 				{
 					result = enu;
@@ -49,8 +51,10 @@ namespace OBDATEC.Core.Enums
 				// Same as above, but compared against the full description.
 				var enu = Enum.GetValues(typeof(SchedulerNachrichtStatusEnum))
 									.Cast<SchedulerNachrichtStatusEnum>()
-									.FirstOrDefault(s => s.GetDescription()
-									.StringEquals(text));
+									.Where(s => s.GetDescription()
+									.StringEquals(text))
+									.DefaultIfEmpty(SchedulerNachrichtStatusEnum.Unbekannt)
+									.First();
 				if (enu != SchedulerNachrichtStatusEnum.Unbekannt)
 				{
 					result = enu;
