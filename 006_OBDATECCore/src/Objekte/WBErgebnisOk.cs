@@ -38,9 +38,9 @@ namespace OBDATEC.Core.Objekte
     /// <returns>Objekt in textueller Form</returns>
     public override string ToString()
     {
-      // The Objekt branch runs only when Hinweis is empty; with a null object this throws a
-      // NullReferenceException.
-      return MeldungEnum.OperationErfolgreich.GetMeldung(string.IsNullOrEmpty(Hinweis) ? Objekt.ToString() : Hinweis);
+      // The Objekt branch runs only when Hinweis is empty; a null object gives the empty
+      // string.
+      return MeldungEnum.OperationErfolgreich.GetMeldung(string.IsNullOrEmpty(Hinweis) ? Objekt?.ToString() ?? string.Empty : Hinweis);
     }
   }
 
