@@ -1037,6 +1037,7 @@ namespace OBDATEC.Core
                 if (isUncPath)
                 {
                     fullName = FreigabenameAnpassen(fullName);
+                    isUncPath = Regex.IsMatch(fullName, @"^\\{2}.+");
                 }
 
                 string[] parts = isUncPath
