@@ -295,7 +295,20 @@ namespace OBDATEC.Core.XML
 
       if (objekt != null && objekt.GetType().IsSerializable)
       {
-        clone = objekt.ToXml().FromXml<T>();
+        var xml = objekt.ToXml();
+        using (var sr = new StringReader(xml))
+        {
+          try
+          {
+            clone = new XmlSerializer(objekt.GetType()).Deserialize(sr) as T;
+          }
+          catch (InvalidOperationException exception)
+          {
+            WBProtocol.Log(ProtocolLevel.Error,
+              () => $"Fehler bei der Deserialisierung von '{xml}'", exception, true, "CloneSerializable");
+            clone = default(T);
+          }
+        }
       }
 
       return clone;
