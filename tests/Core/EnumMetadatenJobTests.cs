@@ -80,6 +80,9 @@ namespace Tests.Core
             Assert.Equal(new[] { SchedulerSchnittstelleEnum.Ddc, SchedulerSchnittstelleEnum.Herstellerimport, SchedulerSchnittstelleEnum.Parex, SchedulerSchnittstelleEnum.Analyse,
                                  SchedulerSchnittstelleEnum.Dft, SchedulerSchnittstelleEnum.Bridge, SchedulerSchnittstelleEnum.FordDataHub },
                          new[] { "DDC", "HSTIMP", "PAREX", "ANA", "DFT", "E2E", "DCDS" }.Select(code => code.FromText()).ToArray());
+            Assert.Equal(SchedulerNachrichtStatusEnum.Unbekannt, "Z".KeyToSchedulerNachrichtStatusEnum());
+            Assert.Equal(SchedulerNachrichtStatusEnum.Unbekannt, "Zzz".TextToSchedulerNachrichtStatusEnum());
+            Assert.Equal("03-SERVERPFAD", PfadIniSettingEnum.Serverpfad.GetSchluessel("3"));
         }
 
         [Fact]
@@ -88,6 +91,7 @@ namespace Tests.Core
             Assert.Equal(AdresstypEnum.EMail, Assert.Single(BevorzugterKontaktkanalEnum.EMail.GetKontaktkanaele()));
             var sep = CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
             Assert.Equal("00:00:01" + sep + "0500000", AspectToStringConverterEnum.TimeSpanHhhMmSsExact.GetAspectToStringConverter()(TimeSpan.FromTicks(10500000)));
+            Assert.Equal("-01:30", AspectToStringConverterEnum.TimeSpanHhMm.GetAspectToStringConverter()(TimeSpan.FromMinutes(-90)));
         }
 
         /// <summary>Each service reads ipintern from its own section of company 1's sservice.ini.</summary>

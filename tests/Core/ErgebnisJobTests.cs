@@ -33,6 +33,7 @@ namespace Tests.Core
                          ergebnis.GetFehlertext());
             Assert.Equal("Preis fehlt", ergebnis.GetWarnungstext());
             Assert.Equal("gespeichert", ergebnis.GetText(true));
+            Assert.Equal("Operation erfolgreich. ", new WBErgebnisOk<string>(null, null).ToString());
         }
 
         [Fact]

@@ -22,6 +22,11 @@ namespace Tests.Core
             public string Bemerkung { get; set; }
         }
 
+        [Serializable]
+        public class Eillieferung : Lieferung
+        {
+        }
+
         [Fact]
         public void SerialisiertDateiUndKlontUndFormatiert()
         {
@@ -35,6 +40,7 @@ namespace Tests.Core
             Lieferung gelesen = datei.FromXmlFile<Lieferung>();
             Assert.Equal("L-1/3", gelesen.Nummer + "/" + gelesen.Menge);
             Assert.Equal(3, lieferung.CloneSerializable().Menge);
+            Assert.IsType<Eillieferung>(((Lieferung)new Eillieferung { Menge = 4 }).CloneSerializable());
 
             Assert.False("<Lieferung><Menge>drei</Menge></Lieferung>".TryFromXml(out Lieferung kaputt));
             Assert.Equal("ab", "a\u0001b".RemoveInvalidXmlChars());
