@@ -11,29 +11,29 @@ namespace Bodi.RunAsAdmin
         static void Main(string[] args)
         {
             // args[0] must be the program path; the rest are its arguments.
-            FileInfo Program = new FileInfo(args[0]);
-            if (!Program.Exists) throw new Exception("Datei nicht gefunden");
+            FileInfo ProgramFile = new FileInfo(args[0]);
+            if (!ProgramFile.Exists) throw new Exception("Datei nicht gefunden");
             List<string> Arguments = args.ToList();
             // Removes the program path so only its arguments remain.
             Arguments.RemoveAt(0);
             string CommandLine = ArgumentBuilder(Arguments);
-            StartFileWithWorkingDirectory(Program.FullName, CommandLine);
+            StartFileWithWorkingDirectory(ProgramFile.FullName, CommandLine);
             
         }
 
         public static string ArgumentBuilder(List<string>args)
         {
-            string ArgSting = "";
+            string ArgString = "";
             foreach(string Arg in args)
             {
                 // Quotes only arguments with a space and no existing quote; one that already has a
                 // quote is passed unchanged, e.g. a b becomes "a b" but a "b" stays as is.
-                if (Arg.Contains(" ") && !Arg.Contains("\"")) ArgSting += " \"" + Arg + "\"";
-                else ArgSting += " " + Arg;
+                if (Arg.Contains(" ") && !Arg.Contains("\"")) ArgString += " \"" + Arg + "\"";
+                else ArgString += " " + Arg;
             }
             // Trim drops the leading space added before the first argument; no arguments give an
             // empty string.
-            return ArgSting.Trim();
+            return ArgString.Trim();
         }
 
         static void StartFileWithWorkingDirectory(string EXEFile, string Arguments="", bool WaitForExit=false)

@@ -52,10 +52,10 @@ namespace CirclePatcherClient
         // A path FileInfo rejects leaves the configured target and arguments unchanged.
         try
         {
-          FileInfo progam = new FileInfo(args[0]);
-          if (progam.Exists && progam.Extension.ToLower() == ".exe")
+          FileInfo program = new FileInfo(args[0]);
+          if (program.Exists && program.Extension.ToLower() == ".exe")
           {
-            up.LaunchApplicationFullName = progam.FullName;
+            up.LaunchApplicationFullName = program.FullName;
             args.RemoveAt(0);
             up.LaunchApplicationArguments = ToArgs(args);
           }
@@ -77,9 +77,7 @@ namespace CirclePatcherClient
     /// </summary>
     private static string Combine(string path1, string path2)
     {
-      String str = Path.Combine(path1, path2);
-      str = Path.GetFullPath(str);
-      return str;
+      return Path.GetFullPath(Path.Combine(path1, path2));
     }
 
     /// <summary>

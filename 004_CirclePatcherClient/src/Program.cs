@@ -32,30 +32,30 @@ namespace CirclePatcherClient
       {
         WriteLog("Start: " + Application.ExecutablePath + " " + ApplicationEx.ArgumentBuilder(args));
 
-        FileInfo log = new FileInfo(ApplicationEx.PathThisAppDataRoot + @"\Settings.xml");
-        SimpleFileSettings fs = SimpleFileSettings.GetByConfigFile(log.FullName);
-        bool RunAsAdmin = fs.GetValueBool("runasadmin", false);
+        FileInfo settingsFile = new FileInfo(ApplicationEx.PathThisAppDataRoot + @"\Settings.xml");
+        SimpleFileSettings settings = SimpleFileSettings.GetByConfigFile(settingsFile.FullName);
+        bool RunAsAdmin = settings.GetValueBool("runasadmin", false);
         // On the first run the settings file is written with runasadmin false, so the flag can be
         // switched by editing it later.
-        if (!log.Exists)
+        if (!settingsFile.Exists)
         {
-          fs.SetValue("runasadmin", false);
-          fs.Save();
+          settings.SetValue("runasadmin", false);
+          settings.Save();
         }
 
 
-        FileInfo fi2 = new FileInfo(Application.ExecutablePath);
+        FileInfo exeFile = new FileInfo(Application.ExecutablePath);
 
         DirectoryInfo diOrigin = new FileInfo(Application.ExecutablePath).Directory;
         // The copy folder includes the version, so copies of different updater versions do not
         // overwrite each other.
         DirectoryInfo diTarget = new DirectoryInfo(ApplicationEx.PathThisAppDataRoot + @"\App" + @"\" + UPDATER_VERSION);
-        FileInfo fiTarget = new FileInfo(diTarget.FullName + @"\" + fi2.Name);
+        FileInfo fiTarget = new FileInfo(diTarget.FullName + @"\" + exeFile.Name);
         FileInfo originalFile = null;
 
         // When not already running from the copy, the whole folder is copied there and restarted,
         // and this instance exits.
-        if (fi2.FullName != fiTarget.FullName && UseLocalCopy)
+        if (exeFile.FullName != fiTarget.FullName && UseLocalCopy)
         {
           WriteLog("Lokale Kopie vom Patcher wird erstellt und gestartet...");
           CopyDirectory.Copy(diOrigin, diTarget);
@@ -63,19 +63,19 @@ namespace CirclePatcherClient
           {
             // RunAsAdmin.exe receives the copy's path first, then the original path, then the
             // original arguments.
-            var swap = args.ToList();
-            swap.Insert(0, fi2.FullName);
-            swap.Insert(0, fiTarget.FullName);
-            string pr23 = ApplicationEx.ArgumentBuilder(swap.ToArray());
+            var adminArgs = args.ToList();
+            adminArgs.Insert(0, exeFile.FullName);
+            adminArgs.Insert(0, fiTarget.FullName);
+            string adminArguments = ApplicationEx.ArgumentBuilder(adminArgs.ToArray());
             FileInfo fiAdmin = new FileInfo(diTarget.FullName + @"\RunAsAdmin.exe");
-            ApplicationEx.StartFileWithWorkingDirectory(fiAdmin.FullName, pr23, false, true, false);
+            ApplicationEx.StartFileWithWorkingDirectory(fiAdmin.FullName, adminArguments, false, true, false);
           }
           else
           {
-            List<string> oo = args.ToList();
-            oo.Insert(0, fi2.FullName);
-            string pro = ApplicationEx.ArgumentBuilder(oo.ToArray());
-            ApplicationEx.StartFileWithWorkingDirectory(fiTarget.FullName, pro, false, false);
+            List<string> copyArgs = args.ToList();
+            copyArgs.Insert(0, exeFile.FullName);
+            string copyArguments = ApplicationEx.ArgumentBuilder(copyArgs.ToArray());
+            ApplicationEx.StartFileWithWorkingDirectory(fiTarget.FullName, copyArguments, false, false);
           }
           return;
         }

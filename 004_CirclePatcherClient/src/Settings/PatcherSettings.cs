@@ -63,10 +63,7 @@ namespace CirclePatcherClient.Settings
     /// </summary>
     public void Load()
     {
-      FileInfo fi = new FileInfo(Application.ExecutablePath);
-
-      string fullname = fi.Directory.FullName + @"\CirclePatcher.cpi";
-      Load(fullname);
+      Load(new FileInfo(Application.ExecutablePath).Directory.FullName + @"\CirclePatcher.cpi");
     }
 
     /// <summary>
