@@ -160,8 +160,7 @@ namespace OBDATEC.Trace
             string GetCallingMethodTypeName()
             {
                 var classInfoString = "<Unbekannt>";
-                var stackTrace = new StackTrace();
-                StackFrame[] frames = stackTrace.GetFrames();
+                StackFrame[] frames = new StackTrace().GetFrames();
 
                 if (frames != null && !string.IsNullOrEmpty(callerMemberName))
                 {
@@ -641,9 +640,7 @@ namespace OBDATEC.Trace
 
                 if (exception != null)
                 {
-                    var stackFrames = new StackTrace(exception, true).GetFrames();
-
-                    currentFrames = stackFrames?.ToList();
+                    currentFrames = new StackTrace(exception, true).GetFrames()?.ToList();
 
                     if (currentFrames != null)
                     {

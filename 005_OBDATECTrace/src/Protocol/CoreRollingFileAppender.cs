@@ -45,9 +45,8 @@ namespace OBDATEC.Trace.Protocol
                 var fileInfo = new System.IO.FileInfo(File);
                 if (fileInfo.Directory != null)
                 {
-                    var logDirectory = fileInfo.Directory.FullName;
                     // Combines the file's own full directory with the file's name only.
-                    File = WBPath.Combine(logDirectory, fileInfo.Name);
+                    File = WBPath.Combine(fileInfo.Directory.FullName, fileInfo.Name);
                 }
             }
 

@@ -21,9 +21,9 @@ namespace OBDATEC.Trace.Protocol
             if ((writer != null) && (loggingEvent != null))
             {
                 // Numeric thread names, for example "12", are shown as "0x0000000C".
-                if (Int64.TryParse(loggingEvent.ThreadName, out var hexOutput))
+                if (Int64.TryParse(loggingEvent.ThreadName, out var threadNummer))
                 {
-                    writer.Write("0x" + hexOutput.ToString("X8"));
+                    writer.Write("0x" + threadNummer.ToString("X8"));
                 }
                 else
                 {

@@ -96,27 +96,27 @@ namespace OBDATEC.Trace.Protocol {
     }
 
     private static string GetProtokollVerzeichnis(string protokollUnterverzeichnis) {
-      var protkollverzeichnis = LogSettings.GetLogVerzeichnis();
+      var protokollverzeichnis = LogSettings.GetLogVerzeichnis();
       try {
         // Machines listed in wbnames.txt always log to the default folder, not to the PROTOKOLLE
         // folder from the path ini.
         var computerMitDefaultVerzeichnis = GetLocalComputerNameListe().FirstOrDefault(c => c.StringEquals(Environment.MachineName, StringComparison.OrdinalIgnoreCase));
         if (computerMitDefaultVerzeichnis != null) {
-          protkollverzeichnis = LogSettings.GetDefaultLogVerzeichnis();
+          protokollverzeichnis = LogSettings.GetDefaultLogVerzeichnis();
         }
         else {
           var datenVerzeichnis = CalsalorIniProvider.Instanz.GetVerzeichnis(PfadIniSectionEnum.PROTOKOLLE, 1);
           if (!string.IsNullOrEmpty(datenVerzeichnis)) {
-            protkollverzeichnis = WBPath.Combine(datenVerzeichnis, protokollUnterverzeichnis);
+            protokollverzeichnis = WBPath.Combine(datenVerzeichnis, protokollUnterverzeichnis);
           }
         }
       }
       catch (Exception ex) {
         Log(ProtocolLevel.WARN, () => "Fehler beim Lesen des Protokollverzeichnis. Das Standard-Verzeichnis wird verwendet.", ex);
         // Fehler beim Lesen der wbnames.txt fall auf Standard zurück
-        protkollverzeichnis = LogSettings.GetDefaultLogVerzeichnis();
+        protokollverzeichnis = LogSettings.GetDefaultLogVerzeichnis();
       }
-      return protkollverzeichnis;
+      return protokollverzeichnis;
     }
 
     private static List<string> GetLocalComputerNameListe() {
@@ -202,12 +202,12 @@ namespace OBDATEC.Trace.Protocol {
                                                         .Where(y => Regex.IsMatch(y.Name, @"^\d{4}-\d{2}-\d{2}$")).ToList();
         foreach (var verzeichnis in tagVerzeichnisse) {
           // Datum vom Verzeichnis entspricht der benutzerdefnierten Aufbewahrungsdauer?
-          if (DateTime.TryParseExact(verzeichnis.Name, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var vd) && loescheAb >= vd) {
+          if (DateTime.TryParseExact(verzeichnis.Name, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var verzeichnisDatum) && loescheAb >= verzeichnisDatum) {
             var protokollDateien = new List<FileSystemInfo>();
             try {
-              var datumsPattern = GetLogFilePattern(basisName);
+              var dateiPattern = GetLogFilePattern(basisName);
               protokollDateien.AddRange(verzeichnis.EnumerateFileSystemInfos("*.log", SearchOption.TopDirectoryOnly)
-                                                   .Where(fi => Regex.IsMatch(fi.Name, datumsPattern, RegexOptions.IgnoreCase)));
+                                                   .Where(fi => Regex.IsMatch(fi.Name, dateiPattern, RegexOptions.IgnoreCase)));
             }
             catch (Exception ex) {
               Log(ProtocolLevel.ERROR, () => "Fehler beim Ermitteln der zu löschenden Protokolldateien im Verzeichnis '" + verzeichnis.FullName + "'.", ex);
