@@ -45,15 +45,15 @@ namespace OBDATEC.Core.Enums
         /// </summary>
         public static ValdariaAnredeEnum ToValdariaAnrede(this AnredeEnum anrede)
         {
-            ValdariaAnredeEnum sbAnrede = ValdariaAnredeEnum.Unbekannt;
+            ValdariaAnredeEnum valdariaAnrede = ValdariaAnredeEnum.Unbekannt;
             switch (anrede)
             {
-                case AnredeEnum.Firma: sbAnrede = ValdariaAnredeEnum.Firma; break;
-                case AnredeEnum.Herr: sbAnrede = ValdariaAnredeEnum.Herr; break;
-                case AnredeEnum.Frau: sbAnrede = ValdariaAnredeEnum.Frau; break;
+                case AnredeEnum.Firma: valdariaAnrede = ValdariaAnredeEnum.Firma; break;
+                case AnredeEnum.Herr: valdariaAnrede = ValdariaAnredeEnum.Herr; break;
+                case AnredeEnum.Frau: valdariaAnrede = ValdariaAnredeEnum.Frau; break;
                 case AnredeEnum.KeineAngabe: break;
             }
-            return sbAnrede;
+            return valdariaAnrede;
         }
 
         /// <summary>

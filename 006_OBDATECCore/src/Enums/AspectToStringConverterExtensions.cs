@@ -141,16 +141,16 @@ namespace OBDATEC.Core.Enums
         {
             Boolean withMinutes = true;
             Boolean withSeconds = false;
-            Int32 nachkommstellen = 0;
-            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommstellen);
+            Int32 nachkommastellen = 0;
+            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommastellen);
         }
 
         private static string TimeSpanHhhMmSs(Object value)
         {
             Boolean withMinutes = true;
             Boolean withSeconds = true;
-            Int32 nachkommstellen = 0;
-            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommstellen);
+            Int32 nachkommastellen = 0;
+            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommastellen);
         }
 
         private static string TimeSpanHhhMmSsExact(Object value)
@@ -159,8 +159,8 @@ namespace OBDATEC.Core.Enums
             Boolean withSeconds = true;
             // A negative value selects the exact mode, which appends the leftover ticks below one
             // second.
-            Int32 nachkommstellen = -1;
-            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommstellen);
+            Int32 nachkommastellen = -1;
+            return TimeSpan(value, (t) => { return (int)t.TotalHours; }, withMinutes, withSeconds, nachkommastellen);
         }
 
         /// <summary>
@@ -171,22 +171,22 @@ namespace OBDATEC.Core.Enums
         {
             Boolean withMinutes = true;
             Boolean withSeconds = false;
-            Int32 nachkommstellen = 0;
-            return TimeSpan(value, (t) => { return t.Hours; }, withMinutes, withSeconds, nachkommstellen);
+            Int32 nachkommastellen = 0;
+            return TimeSpan(value, (t) => { return t.Hours; }, withMinutes, withSeconds, nachkommastellen);
         }
 
         private static string TimeSpanHhMmSs(Object value)
         {
             Boolean withMinutes = true;
             Boolean withSeconds = true;
-            Int32 nachkommstellen = 0;
-            return TimeSpan(value, (t) => { return t.Hours; }, withMinutes, withSeconds, nachkommstellen);
+            Int32 nachkommastellen = 0;
+            return TimeSpan(value, (t) => { return t.Hours; }, withMinutes, withSeconds, nachkommastellen);
         }
 
         /// <summary>
         /// If the value is not a boxed TimeSpan, including null, the result is an empty string.
         /// </summary>
-        private static string TimeSpan(Object value, Func<System.TimeSpan, int> hourGetter, Boolean mitMinuten = true, Boolean mitSekunden = true, Int32 nachkommstellen = 0)
+        private static string TimeSpan(Object value, Func<System.TimeSpan, int> hourGetter, Boolean mitMinuten = true, Boolean mitSekunden = true, Int32 nachkommastellen = 0)
         {
             var text = string.Empty;
             System.TimeSpan t;
@@ -212,14 +212,14 @@ namespace OBDATEC.Core.Enums
                 // output differs between cultures.
                 var decSep = System.Globalization.CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
 
-                if (nachkommstellen > 0)
+                if (nachkommastellen > 0)
                 {
                     // This keeps the fraction below one second as an integer, e.g. 1.25 s with two
                     // places gives 25.
-                    var millis = (int)((t.TotalSeconds - (int)t.TotalSeconds) * Math.Pow(10, nachkommstellen));
-                    stringBuilder.AppendWithSeperator(string.Format("{0}", millis), decSep, false);
+                    var nachkommaanteil = (int)((t.TotalSeconds - (int)t.TotalSeconds) * Math.Pow(10, nachkommastellen));
+                    stringBuilder.AppendWithSeperator(string.Format("{0}", nachkommaanteil), decSep, false);
                 }
-                if (nachkommstellen < 0)
+                if (nachkommastellen < 0)
                 {
                     // This removes whole days, hours, minutes and seconds, so only the sub-second
                     // ticks remain.
@@ -249,9 +249,8 @@ namespace OBDATEC.Core.Enums
             unboxed = default(T);
             if (value is T)
             {
-                var t = (T)value;
                 isT = true;
-                unboxed = t;
+                unboxed = (T)value;
             }
             return isT;
         }

@@ -132,13 +132,13 @@ namespace OBDATEC.Core.Enums
 
                 // bewegliche Feiertage (Advent)
                 case FeiertagEnum.ErsterAdvent:
-                    DateTime heiligabend = GetDatum(FeiertagEnum.ErsterWeihnachtstag, jahr);
-                    if (heiligabend.DayOfWeek == DayOfWeek.Sunday)
-                        heiligabend = heiligabend.AddDays(-7);
+                    DateTime ersterWeihnachtstag = GetDatum(FeiertagEnum.ErsterWeihnachtstag, jahr);
+                    if (ersterWeihnachtstag.DayOfWeek == DayOfWeek.Sunday)
+                        ersterWeihnachtstag = ersterWeihnachtstag.AddDays(-7);
 
-                    DateTime advent = heiligabend.AddDays(-(int)heiligabend.DayOfWeek);
+                    DateTime vierterAdvent = ersterWeihnachtstag.AddDays(-(int)ersterWeihnachtstag.DayOfWeek);
 
-                    feiertagsDatum = advent.AddDays(-24 + 3);
+                    feiertagsDatum = vierterAdvent.AddDays(-24 + 3);
                     break;
 
                 case FeiertagEnum.ZweiterAdvent:

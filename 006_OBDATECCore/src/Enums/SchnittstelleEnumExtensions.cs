@@ -21,16 +21,16 @@ namespace OBDATEC.Core.Enums
 
 			// The first ArbeitsverzeichnisEnum value whose SchnittstelleAttribute names this
 			// interface decides. Without one, an empty string is returned.
-			foreach (ArbeitsverzeichnisEnum v in Enum.GetValues(typeof(ArbeitsverzeichnisEnum)))
+			foreach (ArbeitsverzeichnisEnum arbeitsverzeichnis in Enum.GetValues(typeof(ArbeitsverzeichnisEnum)))
 			{
-				SchnittstelleAttribute Schnittstelle = v.GetAttribute<SchnittstelleAttribute>();
-				if (Schnittstelle != null)
+				SchnittstelleAttribute schnittstelleAttribut = arbeitsverzeichnis.GetAttribute<SchnittstelleAttribute>();
+				if (schnittstelleAttribut != null)
 				{
-					if (Schnittstelle.Schnittstelle == schnittstelle)
+					if (schnittstelleAttribut.Schnittstelle == schnittstelle)
 					{
 						// The root directory is passed on as given; an empty default is left to
 						// GetVerzeichnis.
-						verzeichnis = v.GetVerzeichnis(rootverzeichnis);
+						verzeichnis = arbeitsverzeichnis.GetVerzeichnis(rootverzeichnis);
 						break;
 					}
 				}
@@ -48,10 +48,10 @@ namespace OBDATEC.Core.Enums
 		{
 			var exe = string.Empty;
 			// An interface without ExeFileAttribute yields an empty string rather than null.
-			var exeType = schnittstelle.GetAttribute<ExeFileAttribute>();
-			if (exeType != null)
+			var exeFileAttribute = schnittstelle.GetAttribute<ExeFileAttribute>();
+			if (exeFileAttribute != null)
 			{
-				exe = exeType.ExeFile;
+				exe = exeFileAttribute.ExeFile;
 			}
 			return exe;
 		}
