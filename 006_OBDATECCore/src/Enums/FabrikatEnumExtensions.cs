@@ -16,26 +16,26 @@ namespace OBDATEC.Core.Enums
         /// </summary>
         public static bool IstFahrzeugFabrikat(this FabrikatEnum fabrikat)
         {
-            return (int)fabrikat > 0 &&
-                   (int)fabrikat < 528;
+            return (int)fabrikat > (int)FabrikatEnum.Fahrzeug &&
+                   (int)fabrikat < (int)FabrikatEnum.FahrzeugEnde;
         }
 
         public static bool IstMotorradFabrikat(this FabrikatEnum fabrikat)
         {
-            return (int)fabrikat > 7000 &&
-                   (int)fabrikat < 7014;
+            return (int)fabrikat > (int)FabrikatEnum.Motorrad &&
+                   (int)fabrikat < (int)FabrikatEnum.MotorradEnde;
         }
 
         public static bool IstTeileLieferantFabrikat(this FabrikatEnum fabrikat)
         {
-            return (int)fabrikat > 10000 &&
-                   (int)fabrikat < 10007;
+            return (int)fabrikat > (int)FabrikatEnum.Teilelieferanten &&
+                   (int)fabrikat < (int)FabrikatEnum.TeilelieferantenEnde;
         }
 
         public static bool IstSonstigesInternesFabrikat(this FabrikatEnum fabrikat)
         {
-            return (int)fabrikat > 20000 &&
-                   (int)fabrikat < 20107;
+            return (int)fabrikat > (int)FabrikatEnum.SonstigeInterne &&
+                   (int)fabrikat < (int)FabrikatEnum.SonstigeInterneEnde;
         }
 
         #endregion // IstFabrikat

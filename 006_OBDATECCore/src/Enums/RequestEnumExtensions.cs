@@ -283,7 +283,7 @@ namespace OBDATEC.Core.Enums
 		/// <returns></returns>
 		public static int GetDefaultEmpfangenPort(this RequestEnum schnittstelle)
 		{
-			var emfpangPort = 0;
+			var empfangPort = (int)DefaultListenPortEnum.Unkonfiguriert;
 
 			#region Ports-Jalberex
 
@@ -293,121 +293,121 @@ namespace OBDATEC.Core.Enums
 			switch (schnittstelle)
 			{
 				case RequestEnum.JalberexDialogys:
-					emfpangPort = 5001;
+					empfangPort = (int)DefaultListenPortEnum.JalberexDialogys;
 					break;
 
 				case RequestEnum.JalberexBvm:
-					emfpangPort = 5002;
+					empfangPort = (int)DefaultListenPortEnum.JalberexBvm;
 					break;
 
 				case RequestEnum.JalberexHap:
-					emfpangPort = 5008;
+					empfangPort = (int)DefaultListenPortEnum.JalberexHap;
 					break;
 
 				case RequestEnum.JalberexRep:
-					emfpangPort = 5003;
+					empfangPort = (int)DefaultListenPortEnum.JalberexRep;
 					break;
 
 				case RequestEnum.JalberexMpo:
-					emfpangPort = 19090;
+					empfangPort = (int)DefaultListenPortEnum.JalberexMpo;
 					break;
 
 				case RequestEnum.JalberexRim:
-					emfpangPort = 5005;
+					empfangPort = (int)DefaultListenPortEnum.JalberexRim;
 					break;
 
 				case RequestEnum.JalberexParts:
-					emfpangPort = 5006;
+					empfangPort = (int)DefaultListenPortEnum.JalberexParts;
 					break;
 
 				case RequestEnum.JalberexTransfer:
-					emfpangPort = 5007;
+					empfangPort = (int)DefaultListenPortEnum.JalberexTransfer;
 					break;
 
 				case RequestEnum.JalberexOts:
-					emfpangPort = 5009;
+					empfangPort = (int)DefaultListenPortEnum.JalberexOts;
 					break;
 
 				case RequestEnum.JalberexTransferMonitor:
-					emfpangPort = 5010;
+					empfangPort = (int)DefaultListenPortEnum.JalberexTransferMonitor;
 					break;
 
 				case RequestEnum.JalberexDft:
-					emfpangPort = 5011;
+					empfangPort = (int)DefaultListenPortEnum.JalberexDft;
 					break;
 
 				case RequestEnum.JalberexVmf:
-					emfpangPort = 5012;
+					empfangPort = (int)DefaultListenPortEnum.JalberexVmf;
 					break;
 
 				case RequestEnum.JalberexAoc:
-					emfpangPort = 5013;
+					empfangPort = (int)DefaultListenPortEnum.JalberexAoc;
 					break;
 
 				case RequestEnum.JalberexDhs:
-					emfpangPort = 5014;
+					empfangPort = (int)DefaultListenPortEnum.JalberexDhs;
 					break;
 
 				case RequestEnum.PSAValdaria:
-					emfpangPort = 5101;
+					empfangPort = (int)DefaultListenPortEnum.PsaValdaRia;
 					break;
 
 				case RequestEnum.PSADdc:
-					emfpangPort = 5102;
+					empfangPort = (int)DefaultListenPortEnum.PsaDdc;
 					break;
 
 				case RequestEnum.PSASpeeder:
-					emfpangPort = 5103;
+					empfangPort = (int)DefaultListenPortEnum.PsaSpeeder;
 					break;
 
 				case RequestEnum.NissanPrism:
-					emfpangPort = 5051;
+					empfangPort = (int)DefaultListenPortEnum.NissanPrism;
 					break;
 
 				case RequestEnum.NissanSmit:
-					emfpangPort = 5052;
+					empfangPort = (int)DefaultListenPortEnum.NissanSmit;
 					break;
 
 				case RequestEnum.Efa:
-					emfpangPort = 5151;
+					empfangPort = (int)DefaultListenPortEnum.Efa;
 					break;
 
 				case RequestEnum.Parex:
-					emfpangPort = 5152;
+					empfangPort = (int)DefaultListenPortEnum.Parex;
 					break;
 
 				case RequestEnum.NextTeilekatalog:
-					emfpangPort = 5153;
+					empfangPort = (int)DefaultListenPortEnum.NextTeilekatalog;
 					break;
 
 				case RequestEnum.ToyotaBridge:
-					emfpangPort = 5071;
+					empfangPort = (int)DefaultListenPortEnum.ToyotaBridge;
 					break;
 
 				case RequestEnum.FordDataHub:
-					emfpangPort = 5081;
+					empfangPort = (int)DefaultListenPortEnum.FordDataHub;
 					break;
 
 				case RequestEnum.DataAccess:
-					emfpangPort = 10001;
+					empfangPort = (int)DefaultListenPortEnum.DataAccess;
 					break;
 
 				case RequestEnum.Microcat:
-					emfpangPort = 1998;
+					empfangPort = (int)DefaultListenPortEnum.Microcat;
 					break;
 
 				case RequestEnum.Herstellerimport:
-					emfpangPort = 10002;
+					empfangPort = (int)DefaultListenPortEnum.Herstellerimport;
 					break;
 
 				case RequestEnum.Dispatcher:
-					emfpangPort = 10000;
+					empfangPort = (int)DefaultListenPortEnum.Dispatcher;
 					break;
 			}
 
 			#endregion
 
-			return emfpangPort;
+			return empfangPort;
 		}
 
 		/// <summary>
