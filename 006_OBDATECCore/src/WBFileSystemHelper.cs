@@ -52,7 +52,7 @@ namespace OBDATEC.Core
                             Directory.CreateDirectory(arbeitsverzeichnis);
 
                             // Teste, ob das Verzeichnis Dateien anlegen kann.
-                            // (APP-3076:) Explizit einen Punkt einfügen, damit die Datei definitiv nicht vom Cleanup gelöscht wird, sollte das Löschen der Datei fehl schlagen.
+                            // Explizit einen Punkt einfügen, damit die Datei definitiv nicht vom Cleanup gelöscht wird, sollte das Löschen der Datei fehl schlagen.
                             string testdatei = WBPath.Combine(arbeitsverzeichnis, "___\u00A0delete.me");
                             // If the write or delete fails, the exception lands in the catch
                             // blocks below and is recorded for this folder only.
@@ -119,7 +119,7 @@ namespace OBDATEC.Core
         /// <summary>
         /// Holt den Dateinamen einer temporären Datei ohne den Pfad.
         /// </summary>
-        /// <remarks>APP-3076: Hier wird aus Sicherheitsgründen eine vorhandene Datei gelöscht.</remarks>
+        /// <remarks>Hier wird aus Sicherheitsgründen eine vorhandene Datei gelöscht.</remarks>
         /// <returns></returns>
         public static string GetTempFileNameWithoutPath()
         {
@@ -408,7 +408,6 @@ namespace OBDATEC.Core
             {
             }
 
-            // APP-3928: Bugfix configs-Versionierung: Deutscher Ade-Charakter
             if (encoding == null)
             {
                 // Code page 1252 is used when no encoding is given, so umlauts keep the
