@@ -250,10 +250,10 @@ namespace OBDATEC.Core
             {
                 // Flag enums accept any number, so combinations such as 5 that are not declared as
                 // one member still convert; other enums accept only defined values.
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
+                var istZulaessig = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
                 // The number is converted back through its text because Enum.TryParse on a number
                 // always gives T, even for undefined values; the check above stops that.
-                if (b && Enum.TryParse(value.ToString(), out T outEnum))
+                if (istZulaessig && Enum.TryParse(value.ToString(), out T outEnum))
                     retval = outEnum;
             }
 
@@ -273,8 +273,8 @@ namespace OBDATEC.Core
 
             if (typeof(T).IsEnum)
             {
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
-                if (b && Enum.TryParse(value.ToString(), out T outEnum))
+                var istZulaessig = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
+                if (istZulaessig && Enum.TryParse(value.ToString(), out T outEnum))
                     retval = outEnum;
             }
 
@@ -294,8 +294,8 @@ namespace OBDATEC.Core
 
             if (typeof(T).IsEnum)
             {
-                var b = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
-                if (b && Enum.TryParse(value.ToString(), out T outEnum))
+                var istZulaessig = Attribute.IsDefined(typeof(T), typeof(FlagsAttribute)) || Enum.IsDefined(typeof(T), Enum.ToObject(typeof(T), value));
+                if (istZulaessig && Enum.TryParse(value.ToString(), out T outEnum))
                     retval = outEnum;
             }
 
@@ -363,15 +363,15 @@ namespace OBDATEC.Core
                         // Each part is converted on its own, by byKey, with splitFlags off so the
                         // call does not recurse again; an unknown part adds the numeric value of
                         // defaultValue, and the parts are OR-ed, so a flag given twice counts once.
-                        long chaosValue = value
+                        long kombinierteFlags = value
                             .Split(new string[] { " | " }, StringSplitOptions.RemoveEmptyEntries)
                             .Aggregate(0L, (summe, s) => summe | Convert.ToInt64(s.ToEnum<T>(defaultValue, byKey, false)));
 
                         // A result of zero or below counts as no match, so a flag enum whose only hit
                         // is the zero member falls through to the later lookups.
-                        if (chaosValue > 0)
+                        if (kombinierteFlags > 0)
                         {
-                            retval = chaosValue.ToEnum(defaultValue);
+                            retval = kombinierteFlags.ToEnum(defaultValue);
                             isConverted = true;
                         }
                     }
@@ -1187,15 +1187,15 @@ namespace OBDATEC.Core
         private static bool TryParseExact(string text, CultureInfo ci, out decimal result)
         {
             result = 0;
-            decimal s = 0;
+            decimal geparsterWert = 0;
 
             var retval = false;
             // NumberStyles.Number allows leading and trailing white space, a sign, a decimal point
             // and group separators, but no currency sign and no exponent.
-            if (!String.IsNullOrWhiteSpace(text) && decimal.TryParse(text, NumberStyles.Number, ci.NumberFormat, out s))
+            if (!String.IsNullOrWhiteSpace(text) && decimal.TryParse(text, NumberStyles.Number, ci.NumberFormat, out geparsterWert))
             {
                 // The sign and leading spaces are cut off only for the group-length check below;
-                // the parsed value s keeps its sign.
+                // the parsed value geparsterWert keeps its sign.
                 text = text.TrimStart(" -".ToCharArray());
 
                 retval = true;
@@ -1214,28 +1214,28 @@ namespace OBDATEC.Core
                         // groups; the fraction digits have no grouping.
                         text = text.Substring(0, decPos);
                     }
-                    var tgs = text.Split(new[] { groupSeperator }, StringSplitOptions.None);
-                    if (tgs.Length >= 2)
+                    var gruppen = text.Split(new[] { groupSeperator }, StringSplitOptions.None);
+                    if (gruppen.Length >= 2)
                     {
                         // Leading zeros do not count toward the first group, so "0.001.000" with
                         // the dot as group separator is checked as "1" and "000".
-                        while (tgs[0].StartsWith("0", StringComparison.Ordinal))
-                            tgs[0] = tgs[0].Substring(1, tgs[0].Length - 1);
+                        while (gruppen[0].StartsWith("0", StringComparison.Ordinal))
+                            gruppen[0] = gruppen[0].Substring(1, gruppen[0].Length - 1);
 
                         // The first group must have at least one significant digit and at most the
                         // culture's group size; every later group must have exactly that size.
                         // Only NumberGroupSizes[0] is used, so cultures with uneven group sizes
                         // are checked against the first size alone.
-                        if (tgs[0].Length == 0 || tgs[0].Length > ziffernGruppenLaengen[0])
+                        if (gruppen[0].Length == 0 || gruppen[0].Length > ziffernGruppenLaengen[0])
                             retval = false;
-                        else if (tgs.Skip(1).Any(p => p.Length != ziffernGruppenLaengen[0]))
+                        else if (gruppen.Skip(1).Any(p => p.Length != ziffernGruppenLaengen[0]))
                             retval = false;
                     }
                 }
             }
 
             if (retval)
-                result = s;
+                result = geparsterWert;
             return retval;
         }
 
@@ -1359,8 +1359,8 @@ namespace OBDATEC.Core
                             // passes only when the integer part has at most three digits.
                             if (found[charDecimalCandidate].Count == 1)
                             {
-                                string b = text.SafeSubstring(0, found[charDecimalCandidate].First());
-                                string[] intergroups1 = b.Split(new[] { charGroupCandidate });
+                                string vorkommaText = text.SafeSubstring(0, found[charDecimalCandidate].First());
+                                string[] intergroups1 = vorkommaText.Split(new[] { charGroupCandidate });
                                 if (intergroups1[0].Length <= 3)
                                 {
                                     if (intergroups1.Skip(1).All(g => g.Length == 3))

@@ -438,13 +438,13 @@ namespace OBDATEC.Core
 
             // FileInfo.Create truncates or creates the file; the writer owns the stream and closes
             // it at the end of the using block.
-            using (StreamWriter fs = new StreamWriter(info.Create(), encoding))
+            using (StreamWriter writer = new StreamWriter(info.Create(), encoding))
             {
                 //  Schreibe den String in die Datei
-                fs.Write(inhalt);
+                writer.Write(inhalt);
 
                 // Datei schließen
-                fs.Close();
+                writer.Close();
             }
 
             // Attributes are set only after the writer is closed, because the file must be
@@ -494,17 +494,17 @@ namespace OBDATEC.Core
                 string lockfile = $"{"_"}{schnittstelle}{"CleanupRunning.lock"}";
                 // Any lock file of any interface counts, so cleanups of different interfaces block
                 // each other in the same folder.
-                string[] ordner = Directory.GetFiles(verzeichnis, $"_*CleanupRunning.lock");
+                string[] lockDateien = Directory.GetFiles(verzeichnis, $"_*CleanupRunning.lock");
                 // The own lock file is written only after the search, so the search above never
                 // sees it as someone else's lock.
-                if (ordner.Length == 0) // jetzt erst die Datei anlegen, damit nicht ein gerade noch am Sperren anderer prozess falsche Datei findet -> lock finden dann aber kein Löschen ....
+                if (lockDateien.Length == 0) // jetzt erst die Datei anlegen, damit nicht ein gerade noch am Sperren anderer prozess falsche Datei findet -> lock finden dann aber kein Löschen ....
                 {
                     WBFile.WriteAllText(WBPath.Combine(verzeichnis, lockfile), "Cleanup is running...");
                 }
 
                 // The cleanup runs if no lock existed, or if the only lock found is this
                 // interface's own name left from an earlier run.
-                if (ordner.Length == 0 || (ordner.Length == 1 && Path.GetFileName(ordner.First()).StringEquals(lockfile, StringComparison.CurrentCultureIgnoreCase)))
+                if (lockDateien.Length == 0 || (lockDateien.Length == 1 && Path.GetFileName(lockDateien.First()).StringEquals(lockfile, StringComparison.CurrentCultureIgnoreCase)))
                 {
                     // keine Cleanup läuft bereits im Verzeichnis -> diese Cleanup kann starten!
                     foreach (var file in Directory.GetFiles(verzeichnis, suchmuster).Where(f => !Path.GetFileName(f).StringEquals(lockfile, StringComparison.CurrentCultureIgnoreCase)))
@@ -852,10 +852,10 @@ namespace OBDATEC.Core
                 throw new ArgumentNullException(nameof(ziel));
             }
 
-            DirectoryInfo di1 = new DirectoryInfo(quelle);
-            DirectoryInfo di2 = new DirectoryInfo(ziel);
+            DirectoryInfo quellVerzeichnis = new DirectoryInfo(quelle);
+            DirectoryInfo zielVerzeichnis = new DirectoryInfo(ziel);
 
-            DirectoryCopy(di1, di2, overwrite);
+            DirectoryCopy(quellVerzeichnis, zielVerzeichnis, overwrite);
         }
 
         /// <summary>
@@ -1045,7 +1045,7 @@ namespace OBDATEC.Core
 
                 // The walk starts at the root: "\\server\share" for UNC, otherwise the drive such
                 // as "C:\".
-                string dirinfo = isUncPath
+                string aktuellerPfad = isUncPath
                     ? $@"\\{string.Join("\\", parts.Take(2))}"
                     : $@"{parts.First()}\";
 
@@ -1057,15 +1057,15 @@ namespace OBDATEC.Core
 
                     // When the parent does not exist, the rest of the path keeps the given
                     // spelling.
-                    if (Directory.Exists(dirinfo))
+                    if (Directory.Exists(aktuellerPfad))
                     {
-                        string[] inhalt = Directory.GetDirectories(dirinfo);
+                        string[] inhalt = Directory.GetDirectories(aktuellerPfad);
                         foreach (string si in inhalt)
                         {
                             if (new DirectoryInfo(si).Name.StringEquals(part, StringComparison.OrdinalIgnoreCase))
                             {
                                 // JA es gibt das Verzeichnis bereits, es ist aber evtl. anders geschrieben -> Identifikation soll Case Insensitive ablaufen.
-                                dirinfo = WBPath.Combine(dirinfo, si);
+                                aktuellerPfad = WBPath.Combine(aktuellerPfad, si);
                                 gefunden = true;
                                 break;
                             }
@@ -1073,7 +1073,7 @@ namespace OBDATEC.Core
                     }
                     else
                     {
-                        WBProtocol.Log(ProtocolLevel.Warning, () => $"Verzeichnis '{dirinfo}' nicht vorhanden!");
+                        WBProtocol.Log(ProtocolLevel.Warning, () => $"Verzeichnis '{aktuellerPfad}' nicht vorhanden!");
                     }
 
                     // A folder not found is appended as given, so the returned path may point to a
@@ -1081,13 +1081,13 @@ namespace OBDATEC.Core
                     if (!gefunden)
                     {
                         // Verzeichnis gibt es noch nicht, also dann halt erstellen mit der Schreibweise so wie es ist.
-                        dirinfo = WBPath.Combine(dirinfo, part);
+                        aktuellerPfad = WBPath.Combine(aktuellerPfad, part);
                     }
                 }
 
                 // Neue DirectoryInfo anlegen - dieser kann dann auch mit ToString() weitergegeben werden. (Aus aus mit maximal 260 Zeichen ... kann man evtl. noch testen)
                 // Verzeichnis ist richtig geschrieben, dann sollte die DirInfo jetzt passen!
-                di = new DirectoryInfo(dirinfo);
+                di = new DirectoryInfo(aktuellerPfad);
             }
 
             return di;

@@ -256,7 +256,7 @@ namespace OBDATEC.Core.Extensions
         {
             Dictionary<TKey, TElement> result = null;
 
-            var doFreies = false;
+            var fallbackNoetig = false;
 
             // Materialised once so the fallback pass reuses the same items and does not enumerate
             // the source twice or from a different state.
@@ -273,10 +273,10 @@ namespace OBDATEC.Core.Extensions
                 WBProtocol.Log(ProtocolLevel.Warning, () => "Fehler bei ToDictionary: " + ex.Message, ex);
                 // Any exception, including one thrown by a selector, leads to the fallback, where
                 // a throwing selector will throw again unhandled.
-                doFreies = true;
+                fallbackNoetig = true;
             }
 
-            if (doFreies)
+            if (fallbackNoetig)
             {
                 result = new Dictionary<TKey, TElement>();
 
@@ -324,21 +324,21 @@ namespace OBDATEC.Core.Extensions
         {
             // Builds the plain description and the key form; the format string receives them as
             // {0} and {1}.
-            var result = GetDescription(enumValue, false, @" | ");
-            string description = result, description2 = GetDescription(enumValue, true, @" | ");
+            var plainDescription = GetDescription(enumValue, false, @" | ");
+            string description = plainDescription, keyDescription = GetDescription(enumValue, true, @" | ");
 
             // Formatieren der Description
-            if (!string.IsNullOrEmpty(formatDescription) && !string.IsNullOrEmpty(description2))
+            if (!string.IsNullOrEmpty(formatDescription) && !string.IsNullOrEmpty(keyDescription))
             {
                 try
                 {
-                    description = string.Format(formatDescription, description, description2);
+                    description = string.Format(formatDescription, description, keyDescription);
                 }
                 catch
                 {
                     // A malformed format string falls back to the unformatted description instead
                     // of throwing.
-                    description = result;
+                    description = plainDescription;
                 }
             }
 

@@ -26,12 +26,9 @@ namespace OBDATEC.Core.Extensions
 
             if (value > 0)
             {
-                short sZahl = value;
-
-                // Despite its name, tag holds the month: in YYMM the last two digits are the
-                // month, e.g. 2407 gives month 7 and year 24.
-                int tag = sZahl % 100;
-                int jahr = WBConvert.ToInt<int>(sZahl / 100 % 100, null, 0);
+                // In YYMM the last two digits are the month, e.g. 2407 gives month 7 and year 24.
+                int monat = value % 100;
+                int jahr = WBConvert.ToInt<int>(value / 100 % 100, null, 0);
 
                 // The two-digit year is widened to a full year using maximalerOffset and
                 // minimalesAlter.
@@ -39,7 +36,7 @@ namespace OBDATEC.Core.Extensions
 
                 // A month outside 1..12 fails the check and returns defaultValue instead of
                 // throwing.
-                result = datumJahr.IsValidDate(tag, 1) ? new DateTime(year: datumJahr, month: tag, day: 1) : defaultValue;
+                result = datumJahr.IsValidDate(monat, 1) ? new DateTime(year: datumJahr, month: monat, day: 1) : defaultValue;
             }
 
             return result;
@@ -63,15 +60,13 @@ namespace OBDATEC.Core.Extensions
 
             if (value > 0)
             {
-                short sZahl = value;
-
                 // In MMYY the last two digits are the year, e.g. 724 gives year 24 and month 7; a
                 // leading zero month is lost in a short, so 0724 is stored as 724.
-                int jahr = WBConvert.ToInt<int>(sZahl % 100, null, 0).GetJahr(maximalerOffset, minimalesAlter);
-                // Despite its name, tag holds the month taken from the upper digits.
-                int tag = sZahl / 100 % 100;
+                int jahr = WBConvert.ToInt<int>(value % 100, null, 0).GetJahr(maximalerOffset, minimalesAlter);
+                // The month is taken from the upper digits.
+                int monat = value / 100 % 100;
 
-                result = jahr.IsValidDate(tag, 1) ? new DateTime(year: jahr, month: tag, day: 1) : defaultValue;
+                result = jahr.IsValidDate(monat, 1) ? new DateTime(year: jahr, month: monat, day: 1) : defaultValue;
             }
 
             return result;

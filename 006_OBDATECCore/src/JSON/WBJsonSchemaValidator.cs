@@ -87,9 +87,9 @@ namespace OBDATEC.Core.JSON
 					{
 						// The base URI is the schema's directory, so relative $ref entries resolve
 						// next to the schema file (also for paths without a drive letter).
-						Uri p = new Uri(schemaPath);
+						Uri schemaUri = new Uri(schemaPath);
 						var resolver = new JSchemaUrlResolver();
-						var baseUri = new Uri(p, ".");
+						var baseUri = new Uri(schemaUri, ".");
 						var settings = new JSchemaReaderSettings
 						{
 							Resolver = resolver,

@@ -33,9 +33,9 @@ namespace OBDATEC.Core.Objekte
         {
             // Only the first version found for the runtime type is used; if none is found, null is
             // passed on.
-            var attributgref = ConvertableDatensatzMethods.GetVersions(GetType(), true).FirstOrDefault();
+            var versionAttribut = ConvertableDatensatzMethods.GetVersions(GetType(), true).FirstOrDefault();
 
-            Version = new QuelleVersionKey(attributgref);
+            Version = new QuelleVersionKey(versionAttribut);
         }
     }
 }

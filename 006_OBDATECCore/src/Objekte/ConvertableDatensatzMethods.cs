@@ -439,7 +439,7 @@ namespace OBDATEC.Core.Objekte
             {
                 Encoding encoding = typeof(T).GetEncoding(versionKey);
 
-                m_EncodingDictionary.AddOrUpdate(new Tuple<Type, QuelleVersionKey>(typeof(T), versionKey), encoding, (key, encoding1) => encoding1);
+                m_EncodingDictionary.AddOrUpdate(new Tuple<Type, QuelleVersionKey>(typeof(T), versionKey), encoding, (key, vorhandenesEncoding) => vorhandenesEncoding);
             }
 
             return m_EncodingDictionary[new Tuple<Type, QuelleVersionKey>(typeof(T), versionKey)];
@@ -456,17 +456,17 @@ namespace OBDATEC.Core.Objekte
         public static object GetValue<T>(this T datensatz, PropertyInfo propertyInfo)
             where T : class, IConvertableDatensatzBase
         {
-            object getValue = propertyInfo.GetValue(datensatz, null);
+            object wert = propertyInfo.GetValue(datensatz, null);
 
             object result;
 
-            if (getValue == null && Nullable.GetUnderlyingType(propertyInfo.PropertyType) != null)
+            if (wert == null && Nullable.GetUnderlyingType(propertyInfo.PropertyType) != null)
             {
                 result = null;
             }
             else
             {
-                result = Convert.ChangeType(getValue, Nullable.GetUnderlyingType(propertyInfo.PropertyType) ?? propertyInfo.PropertyType);
+                result = Convert.ChangeType(wert, Nullable.GetUnderlyingType(propertyInfo.PropertyType) ?? propertyInfo.PropertyType);
             }
 
             return result;
@@ -908,7 +908,7 @@ namespace OBDATEC.Core.Objekte
 
             bool mappingNotAllowed;
 
-            string mappingNotAllowedMesssage = string.Empty;
+            string mappingNotAllowedMessage = string.Empty;
 
             Type zieldatentyp = GetMemberInfoType(quellePropertyInfo.PropertyInfo);
 
@@ -922,14 +922,14 @@ namespace OBDATEC.Core.Objekte
                         if (textDatentypAttribute != null && quellePropertyInfo.QuelleDatentyp.DateTimeFormat.Length > textDatentypAttribute.Textlaenge)
                         {
                             mappingNotAllowed = true;
-                            mappingNotAllowedMesssage = string.Format("Feld {2}: DateTimeFormat mit Länge {0} gemappt auf kürzeres Textfeld der Länge {1}", quellePropertyInfo.QuelleDatentyp.DateTimeFormat.Length, textDatentypAttribute.Textlaenge, quellePropertyInfo.PropertyInfo.Name);
+                            mappingNotAllowedMessage = string.Format("Feld {2}: DateTimeFormat mit Länge {0} gemappt auf kürzeres Textfeld der Länge {1}", quellePropertyInfo.QuelleDatentyp.DateTimeFormat.Length, textDatentypAttribute.Textlaenge, quellePropertyInfo.PropertyInfo.Name);
                         }
                         // This check runs after the date check, so its message replaces the date
                         // message when both fail.
                         if (textDatentypAttribute != null && Math.Max(quellePropertyInfo.QuelleDatentyp.BoolFormat.TrueString.Length, quellePropertyInfo.QuelleDatentyp.BoolFormat.FalseString.Length) > textDatentypAttribute.Textlaenge)
                         {
                             mappingNotAllowed = true;
-                            mappingNotAllowedMesssage = string.Format("Feld {2}: BoolFormat mit max. Länge {0} gemappt auf kürzeres Textfeld der Länge {1}", Math.Max(quellePropertyInfo.QuelleDatentyp.BoolFormat.TrueString.Length, quellePropertyInfo.QuelleDatentyp.BoolFormat.FalseString.Length), textDatentypAttribute.Textlaenge, quellePropertyInfo.PropertyInfo.Name);
+                            mappingNotAllowedMessage = string.Format("Feld {2}: BoolFormat mit max. Länge {0} gemappt auf kürzeres Textfeld der Länge {1}", Math.Max(quellePropertyInfo.QuelleDatentyp.BoolFormat.TrueString.Length, quellePropertyInfo.QuelleDatentyp.BoolFormat.FalseString.Length), textDatentypAttribute.Textlaenge, quellePropertyInfo.PropertyInfo.Name);
                         }
                     }
                     break;
@@ -958,11 +958,11 @@ namespace OBDATEC.Core.Objekte
 
             // For a repeated field only a failed text check throws here; its target type is
             // checked against the List types below.
-            if (mappingNotAllowed && (!string.IsNullOrEmpty(mappingNotAllowedMesssage) || !(kardinalitaet?.Kardinalitaet > 0)))
+            if (mappingNotAllowed && (!string.IsNullOrEmpty(mappingNotAllowedMessage) || !(kardinalitaet?.Kardinalitaet > 0)))
             {
-                throw new Exception(string.IsNullOrEmpty(mappingNotAllowedMesssage)
+                throw new Exception(string.IsNullOrEmpty(mappingNotAllowedMessage)
                     ? string.Format("Feld {2}: Quell-Datentyp {0} gemappt auf Ziel-Datentyp {1}", quellePropertyInfo.QuelleDatentyp.QuelleDatentyp, zieldatentyp, quellePropertyInfo.PropertyInfo.Name)
-                    : mappingNotAllowedMesssage);
+                    : mappingNotAllowedMessage);
             }
 
             // A cardinality above 0 means a repeated field, mapped on a List of the scalar type
