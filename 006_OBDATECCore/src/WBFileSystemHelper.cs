@@ -1461,7 +1461,7 @@ namespace OBDATEC.Core
                 sb.Append(path.Length > 1 ? path.Substring(1, 1) : ":");
 
                 // UNC-Pfad vom gemäppten Laufwerk holen
-                if (NativeMethods.WNetGetConnection(sb.ToString(), unc, ref size) == 0)
+                if (NativeMethods.WNetGetConnection(sb.ToString(), unc, ref size) == NativeMethods.NoError)
                 {
                     if (useIpAdress)
                     {

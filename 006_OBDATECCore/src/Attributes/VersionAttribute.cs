@@ -211,11 +211,11 @@ namespace OBDATEC.Core.Attributes {
         public override int GetHashCode() {
             // Each step multiplies by 67 and adds the next field; this uses the same fields as
             // Equals.
-            return ((((((((GetType().GetHashCode() * 67 + CheckForCodepage437Characters.GetHashCode()) * 67 +
-                          ConverterFormat.GetHashCode()) * 67 +
-                         Version.GetHashCode()) * 67 + Beschreibung.GetStringHashCode()) * 67 +
-                       CultureInfo.GetObjectHashCode()) * 67 + Encoding.GetObjectHashCode()) * 67 +
-                     CsvTrennzeichen.GetStringHashCode()) * 67 + CsvTextbegrenzungszeichen.GetStringHashCode()) * 67 +
+            return ((((((((GetType().GetHashCode() * WBCoreKonstanten.HashcodeMultiplier + CheckForCodepage437Characters.GetHashCode()) * WBCoreKonstanten.HashcodeMultiplier +
+                          ConverterFormat.GetHashCode()) * WBCoreKonstanten.HashcodeMultiplier +
+                         Version.GetHashCode()) * WBCoreKonstanten.HashcodeMultiplier + Beschreibung.GetStringHashCode()) * WBCoreKonstanten.HashcodeMultiplier +
+                       CultureInfo.GetObjectHashCode()) * WBCoreKonstanten.HashcodeMultiplier + Encoding.GetObjectHashCode()) * WBCoreKonstanten.HashcodeMultiplier +
+                     CsvTrennzeichen.GetStringHashCode()) * WBCoreKonstanten.HashcodeMultiplier + CsvTextbegrenzungszeichen.GetStringHashCode()) * WBCoreKonstanten.HashcodeMultiplier +
                    Headerzeilen.GetHashCode();
         }
 

@@ -44,7 +44,7 @@ namespace OBDATEC.Core.Objekte
 
     public override int GetHashCode()
     {
-      return ConverterFormat.GetHashCode() * 67 + Version.GetHashCode();
+      return ConverterFormat.GetHashCode() * WBCoreKonstanten.HashcodeMultiplier + Version.GetHashCode();
     }
 
     public override string ToString()
