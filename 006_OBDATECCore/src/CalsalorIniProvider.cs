@@ -212,8 +212,7 @@ namespace OBDATEC.Core
 
         public bool SServiceIniValid(int firma = 1)
         {
-            var value = m_CalsalorIni?.PfadIni?.SServiceIniValid(firma) ?? false;
-            return value;
+            return m_CalsalorIni?.PfadIni?.SServiceIniValid(firma) ?? false;
         }
 
         [Obsolete("Eigentlich nur aus dem Toolkit heraus verwenden.")]

@@ -54,8 +54,7 @@ namespace OBDATEC.Core.JSON
 					// The BOM is stripped before parsing; a leading BOM character would make the
 					// first-character check in FromJson miss a '['.
 					fileContent = ReadJsonFile(file, encoding).RemoveBom();
-					T result = FromJson<T>(fileContent, ignoreTitle, logError, useDeserializer);
-					return result;
+					return FromJson<T>(fileContent, ignoreTitle, logError, useDeserializer);
 				}
 				catch (Exception ex)
 				{
@@ -127,8 +126,7 @@ namespace OBDATEC.Core.JSON
 				{
 					if (typeof(IEnumerable).IsAssignableFrom(typeof(T)))
 					{
-						JToken jarray = JArray.Parse(json);
-						result = jarray.ToObject<T>();
+						result = JArray.Parse(json).ToObject<T>();
 					}
 					else
 					{

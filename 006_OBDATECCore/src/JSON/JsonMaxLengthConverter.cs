@@ -35,7 +35,7 @@ namespace OBDATEC.Core.JSON {
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer) {
             // A null token reads as an empty string. Numbers and other tokens go through ToString
             // and are cut the same way.
-            string wert = ((object)reader.Value ?? string.Empty).ToString();
+            string wert = (reader.Value ?? string.Empty).ToString();
             return wert.Substring(0, Math.Min(this.MaxLength, wert.Length));
         }
 

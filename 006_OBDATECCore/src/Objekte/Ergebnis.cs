@@ -101,7 +101,7 @@ namespace OBDATEC.Core.Objekte
         // A success message is added only while there is no error and no warning; once any error
         // or warning exists, later success messages are discarded without notice.
         if (IstFehlerfrei())
-          m_Ergebnisse.Add((IWBErgebnis)ergebnis);
+          m_Ergebnisse.Add(ergebnis);
       }
     }
 

@@ -129,8 +129,7 @@ namespace OBDATEC.Core.XML
       {
         encoding = Encoding.GetEncoding(1252);
       }
-      var xmlString = objekt.ToXml(omitXmlDeclaration, indent, standalone, encoding, forceEndTags, checkCharacters);
-      return encoding.GetBytes(xmlString);
+      return encoding.GetBytes(objekt.ToXml(omitXmlDeclaration, indent, standalone, encoding, forceEndTags, checkCharacters));
     }
 
     #endregion
@@ -277,8 +276,7 @@ namespace OBDATEC.Core.XML
     public static string RemoveInvalidXmlChars(this string text)
     {
       // A surrogate pair is kept whole; a lone surrogate is removed.
-      var array = text.Where((c, i) => XmlConvert.IsXmlChar(c) || char.IsSurrogatePair(text, i) || (i > 0 && char.IsSurrogatePair(text, i - 1))).ToArray();
-      return new string(array);
+      return new string(text.Where((c, i) => XmlConvert.IsXmlChar(c) || char.IsSurrogatePair(text, i) || (i > 0 && char.IsSurrogatePair(text, i - 1))).ToArray());
     }
 
     #endregion
