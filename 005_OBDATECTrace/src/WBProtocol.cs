@@ -29,6 +29,12 @@ namespace OBDATEC.Trace
 
         private static readonly object m_Lock = new object();
 
+        /// <summary>
+        /// Guards the logger's level, so an All entry's temporary level and SetLogLevel running
+        /// beside it (a reconfiguration) cannot restore each other's stale level.
+        /// </summary>
+        private static readonly object m_LevelLock = new object();
+
         public static List<IAdditionalLogOutput> AdditionalLogOutput { get; } = new List<IAdditionalLogOutput>();
 
         internal static Queue<ProtocolQueueEntry> LogQueue { get; } = new Queue<ProtocolQueueEntry>();
@@ -67,7 +73,8 @@ namespace OBDATEC.Trace
                 // Temporär auf Log-Level "All" stellen,dieser und nachfolgende Eintrag in's WBProtokoll
                 // wird immer verarbeitet, danach wird das Log-Level wieder zurückgesetzt ...
 
-                ((log4net.Repository.Hierarchy.Logger)log.Logger).Level = log4net.Core.Level.All;
+                lock (m_LevelLock)
+                    ((log4net.Repository.Hierarchy.Logger)log.Logger).Level = log4net.Core.Level.All;
 
                 // Level All goes through WriteLog's All branch, so the notice is written whatever
                 // the new level filters out; the real level is set only afterwards.
@@ -75,7 +82,8 @@ namespace OBDATEC.Trace
                     () => { return $"LogLevel umgestellt auf '{newLevel}'."; },
                     callerMemberName: "SetLogLevel");
 
-                ((log4net.Repository.Hierarchy.Logger)log.Logger).Level = loggerLevel;
+                lock (m_LevelLock)
+                    ((log4net.Repository.Hierarchy.Logger)log.Logger).Level = loggerLevel;
             }
         }
 
@@ -556,6 +564,7 @@ namespace OBDATEC.Trace
                         break;
 
                     case ProtocolLevel.All:
+                        lock (m_LevelLock)
                         {
                             // The old level is restored after writing, so an All entry bypasses
                             // filtering only once.
