@@ -304,7 +304,6 @@ namespace OBDATEC.Core.XML
           {
             WBProtocol.Log(ProtocolLevel.Error,
               () => $"Fehler bei der Deserialisierung von '{xml}'", exception, true, "CloneSerializable");
-            clone = default(T);
           }
         }
       }
