@@ -309,6 +309,28 @@ namespace Tests.Trace
         }
 
         [Fact]
+        public void TraceLoggerMeldenErstAbError()
+        {
+            var id = Guid.NewGuid().ToString();
+            var appender = (CoreRollingFileAppender)((log4net.Repository.Hierarchy.Logger)log4net.LogManager.GetLogger(Logger).Logger).GetAppender(Logger);
+            var gemeldet = new List<string>();
+            EventHandler<CoreProtocolEventArgs> melden = (s, e) => gemeldet.Add(e.LoggingEvent.Message);
+            appender.ImportantProtocolReceived += melden;
+            try
+            {
+                log4net.LogManager.GetLogger(Logger + ".Trace").Warn("trace warnung " + id);
+                log4net.LogManager.GetLogger(Logger + ".Trace").Error("trace fehler " + id);
+                log4net.LogManager.GetLogger(Logger + ".Andere").Warn("andere warnung " + id);
+            }
+            finally
+            {
+                appender.ImportantProtocolReceived -= melden;
+            }
+
+            Assert.Equal(new[] {"trace fehler " + id, "andere warnung " + id}, gemeldet);
+        }
+
+        [Fact]
         public void ListenerSchreibtMitLevel()
         {
             var id = Guid.NewGuid().ToString();

@@ -84,7 +84,8 @@ namespace OBDATEC.Trace.Protocol
                 {
 
                     // All other loggers raise the event from Warn up.
-                    if ((loggingEvent.Level != null) && (loggingEvent.Level.Value >= Level.Warn.Value))
+                    if (!loggingEvent.LoggerName.StringEndsWith("Trace", StringComparison.Ordinal) &&
+                        (loggingEvent.Level != null) && (loggingEvent.Level.Value >= Level.Warn.Value))
                     {
                         var args = new CoreProtocolEventArgs(new CoreProtocolEvent(loggingEvent));
                         ImportantProtocolReceived(new object(), args);
