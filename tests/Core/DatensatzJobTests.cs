@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using OBDATEC.Core;
 using OBDATEC.Core.Attributes;
 using OBDATEC.Core.Enums;
@@ -287,6 +288,40 @@ namespace Tests.Core
         {
             var fehler = Assert.Throws<TargetInvocationException>(() => ConvertableDatensatzMethods.GetDatensatzLaenge(typ, new QuelleVersionKey(ConverterFormatEnum.Text, 1)));
             Assert.Equal(meldung, fehler.InnerException.Message);
+        }
+
+        [Version(ConverterFormatEnum.Text, 1, "Parallel", 1252)]
+        public class Parallelsatz : ConvertableDatensatz
+        {
+            [TextDatentyp(1, 1, QuelleDatentypEnum.String, textlaenge: 4)]
+            public string Erstes { get; set; }
+
+            [TextDatentyp(1, 2, QuelleDatentypEnum.Ganzzahl, vorkommastellen: 5)]
+            public int Zweites { get; set; }
+        }
+
+        [Fact]
+        public void ErsterZugriffAusMehrerenThreadsFindetAlleFelder()
+        {
+            var start = new Barrier(8);
+            var felder = new int[8];
+            var threads = Enumerable.Range(0, 8).Select(i => new Thread(() =>
+            {
+                // The shared code of the generic methods is compiled before the threads meet.
+                ConvertableDatensatzMethods.GetFelderReihenfolge<Fahrzeugsatz>(Fahrzeugsatz.Festlaenge);
+                start.SignalAndWait();
+                try
+                {
+                    felder[i] = ConvertableDatensatzMethods.GetFelderReihenfolge<Parallelsatz>(new QuelleVersionKey(ConverterFormatEnum.Text, 1)).Count;
+                }
+                catch (NullReferenceException)
+                {
+                    felder[i] = -1;
+                }
+            })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+            Assert.All(felder, anzahl => Assert.Equal(2, anzahl));
         }
 
         [Fact]

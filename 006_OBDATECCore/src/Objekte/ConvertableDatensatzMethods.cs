@@ -33,6 +33,11 @@ namespace OBDATEC.Core.Objekte
         /// </summary>
         private readonly static ConcurrentDictionary<Type, ConcurrentDictionary<QuelleVersionKey, QuelleVersionValue>> m_MappingDictionary = new ConcurrentDictionary<Type, ConcurrentDictionary<QuelleVersionKey, QuelleVersionValue>>();
 
+        /// <summary>
+        /// Initialize builds one layout at a time, so no caller sees an entry that is still being filled.
+        /// </summary>
+        private readonly static object m_InitializeLock = new object();
+
         #endregion
 
         #region private readonly static ConcurrentDictionary<Tuple<Type, QuelleVersionKey>, Encoding> m_EncodingDictionary
@@ -258,20 +263,22 @@ namespace OBDATEC.Core.Objekte
 
         /// <summary>
         /// Builds the layout of T once for every Version attribute, inherited ones included. Later
-        /// calls return immediately once T has an entry, even if that entry was added by a
-        /// concurrent caller that is still filling it.
+        /// calls return once T has an entry; a concurrent caller waits until it is filled.
         /// </summary>
         public static void Initialize<T>()
             where T : class, IConvertableDatensatzBase
         {
-            if (m_MappingDictionary.ContainsKey(typeof(T)))
+            lock (m_InitializeLock)
             {
-                return;
-            }
+                if (m_MappingDictionary.ContainsKey(typeof(T)))
+                {
+                    return;
+                }
 
-            foreach (VersionAttribute attribute in typeof(T).GetCustomAttributes(typeof(VersionAttribute), true).OfType<VersionAttribute>())
-            {
-                InitializePrivate<T>(attribute);
+                foreach (VersionAttribute attribute in typeof(T).GetCustomAttributes(typeof(VersionAttribute), true).OfType<VersionAttribute>())
+                {
+                    InitializePrivate<T>(attribute);
+                }
             }
         }
 
