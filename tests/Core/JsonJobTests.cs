@@ -51,6 +51,11 @@ namespace Tests.Core
         {
         }
 
+        public class Knoten
+        {
+            public Knoten Selbst { get; set; }
+        }
+
         private static DirectoryInfo NeuesVerzeichnis()
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "core-json-" + Guid.NewGuid().ToString("N")));
@@ -140,6 +145,13 @@ namespace Tests.Core
                 File.WriteAllText(datei, "");
                 Assert.False(new Kunde().ToJsonFile(new FileInfo(Path.Combine(datei, "k.json"))));
                 Assert.Equal(ProtocolLevel.Error, provider.LogQueue.Single(e => e.CallingMethodName == "ToJsonFile").Level);
+
+                // An object that cannot be serialised writes no file and is no success.
+                var knoten = new Knoten();
+                knoten.Selbst = knoten;
+                var leer = new FileInfo(Path.Combine(NeuesVerzeichnis().FullName, "k.json"));
+                Assert.False(knoten.ToJsonFile(leer));
+                Assert.False(File.Exists(leer.FullName));
 
                 // The folder appears after the first failed attempt, so the one retry succeeds.
                 string ordner = Path.Combine(NeuesVerzeichnis().FullName, "spaeter");

@@ -299,6 +299,10 @@ namespace OBDATEC.Core.JSON
 					// ToJson returns an empty string for a null object, so a null object writes an
 					// empty file and still reports success.
 					string json = ToJson(objekt, indented);
+					// ToJson gives an empty string for an object it could not serialise; that writes
+					// no file and is logged as a failure below.
+					if (objekt != null && json.Length == 0)
+						throw new JsonSerializationException(string.Format("{0} konnte nicht serialisiert werden.", objekt.GetType()));
 					if (encoding == null)
 						encoding = Encoding.UTF8;
 
