@@ -154,14 +154,13 @@ namespace OBDATEC.Core.Extensions
             else
             {
                 // Both sides are sorted by Id first, so the comparison does not depend on input
-                // order but needs unique Ids for a meaningful pairing.
-                using (var firstEnumerator = first.OrderBy(d => d.Id).GetEnumerator())
-                using (var secondEnumerator = second.OrderBy(d => d.Id).GetEnumerator())
+                // order but needs unique Ids for a meaningful pairing. Null items are left out on
+                // both sides.
+                using (var firstEnumerator = first.Where(d => d != null).OrderBy(d => d.Id).GetEnumerator())
+                using (var secondEnumerator = second.Where(d => d != null).OrderBy(d => d.Id).GetEnumerator())
                 {
                     while (firstEnumerator.MoveNext())
                     {
-                        // Null items in the first sequence are skipped without advancing the
-                        // second, so nulls shift the pairing and can make the counts disagree.
                         if (firstEnumerator.Current != null)
                         {
                             if (!secondEnumerator.MoveNext() ||
