@@ -155,8 +155,8 @@ namespace OBDATEC.Core.Extensions
             {
                 // Both sides are sorted by Id first, so the comparison does not depend on input
                 // order but needs unique Ids for a meaningful pairing. Null items are left out on
-                // both sides.
-                using (var firstEnumerator = first.Where(d => d != null).OrderBy(d => d.Id).GetEnumerator())
+                // both sides: in the first by the loop, in the second before sorting.
+                using (var firstEnumerator = first.OrderBy(d => d?.Id).GetEnumerator())
                 using (var secondEnumerator = second.Where(d => d != null).OrderBy(d => d.Id).GetEnumerator())
                 {
                     while (firstEnumerator.MoveNext())
